@@ -1,0 +1,234 @@
+namespace Torvoza.Client.Core {
+    using System.Xml.Serialization;
+
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    [System.Xml.Serialization.XmlRootAttribute(IsNullable=false)]
+    public class dialogfallListe {
+        private dialogfallType[] _dialogfall;
+
+        [System.Xml.Serialization.XmlElementAttribute("dialogfall", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public dialogfallType[] dialogfall {
+            get { return _dialogfall; }
+            set { _dialogfall = value; }
+        }
+    }
+
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="https://online.torvoza.at/dgdialog/")]
+    public class dialogfallType {
+        private string _testkennzeichen;
+        private string _version;
+        private zustellungsgrundType _zustellungsgrund;
+        private dialogfallTypeMeldungInfo _meldungInfo;
+        private dialogfallTypeMeldung _meldung;
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string testkennzeichen {
+            get { return _testkennzeichen; }
+            set { _testkennzeichen = value; }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string version {
+            get { return _version; }
+            set { _version = value; }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public zustellungsgrundType zustellungsgrund {
+            get { return _zustellungsgrund; }
+            set { _zustellungsgrund = value; }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public dialogfallTypeMeldungInfo meldungInfo {
+            get { return _meldungInfo; }
+            set { _meldungInfo = value; }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public dialogfallTypeMeldung meldung {
+            get { return _meldung; }
+            set { _meldung = value; }
+        }
+        
+        [System.SerializableAttribute()]
+        [System.Xml.Serialization.XmlTypeAttribute(Namespace="https://online_2_0.torvoza.at/dgdialog/")]
+        public enum zustellungsgrundType {
+            M,
+            U,
+            O,
+        }
+    }
+
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="https://online.torvoza.at/dgdialog/")]
+    public class dialogfallTypeMeldungInfo {
+        private System.DateTime _bereitstellungsdatum;
+        private dringlichkeitType _dringlichkeit;
+        private bool _dringlichkeitSpecified;
+        private string _dringend;
+        private string _traegercode;
+        private string _beitragskontonummer;
+        private string _referenzwert;
+        private string _versicherungsnummer;
+        private string _familienname;
+        private string _vorname;
+        private dialogfallTypeMeldungInfoFachinformation[] _fachinformation;
+        private string _projektCode;
+        private string _bestandBez;
+        private string _satzart;
+        private string _satzartBez;
+
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public System.DateTime bereitstellungsdatum {
+            get { return _bereitstellungsdatum; }
+            set { _bereitstellungsdatum = value; }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public dringlichkeitType dringlichkeit {
+            get { return _dringlichkeit; }
+            set { _dringlichkeit = value; }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool dringlichkeitSpecified {
+            get { return _dringlichkeitSpecified; }
+            set { _dringlichkeitSpecified = value; }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)] 
+        public string dringend {
+            get { return _dringend; }
+            set { _dringend = value; }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string traegercode {
+            get { return _traegercode; }
+            set { _traegercode = value; }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string beitragskontonummer {
+            get { return _beitragskontonummer; }
+            set { _beitragskontonummer = value; }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string referenzwert {
+            get { return _referenzwert; }
+            set { _referenzwert = value; }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string versicherungsnummer {
+            get { return _versicherungsnummer; }
+            set { _versicherungsnummer = value; }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string familienname {
+            get { return _familienname; }
+            set { _familienname = value; }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string vorname {
+            get { return _vorname; }
+            set { _vorname = value; }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("fachinformation", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public dialogfallTypeMeldungInfoFachinformation[] fachinformation {
+            get { return _fachinformation; }
+            set { _fachinformation = value; }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string projektCode {
+            get { return _projektCode; }
+            set { _projektCode = value; }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string bestandBez {
+            get { return _bestandBez; }
+            set { _bestandBez = value; }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string satzart {
+            get { return _satzart; }
+            set { _satzart = value; }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string satzartBez {
+            get { return _satzartBez; }
+            set { _satzartBez = value; }
+        }
+
+        [System.SerializableAttribute()]
+        [System.Xml.Serialization.XmlTypeAttribute(Namespace="https://online_2_0.torvoza.at/dgdialog/")]
+        public enum dringlichkeitType {
+            D,
+            K,
+            N,
+        }
+    }
+
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="https://online.torvoza.at/dgdialog/")]
+    public class dialogfallTypeMeldungInfoFachinformation {
+        private string _typ;
+        private wertChoiceType _wert;
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string typ {
+            get { return _typ; }
+            set { _typ = value; }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public wertChoiceType wert {
+            get { return _wert; }
+            set { _wert = value; }
+        }
+    }
+
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="https://online.torvoza.at/dgdialog/")]
+    public class wertChoiceType {
+        private object _item;
+
+        [System.Xml.Serialization.XmlElementAttribute("numerisch", typeof(long), Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute("datum", typeof(System.DateTime), Form = System.Xml.Schema.XmlSchemaForm.Unqualified, DataType = "date")]
+        [System.Xml.Serialization.XmlElementAttribute("alphaNumerisch", typeof(string), Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public object Item {
+            get { return _item; }
+            set { _item = value; }
+        }
+    }
+
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="https://online.torvoza.at/dgdialog/")]
+    public class dialogfallTypeMeldung {
+        private string _version;
+        private byte[] _inhalt;
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string version {
+            get { return _version; }
+            set { _version = value; }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, DataType="base64Binary")]
+        public byte[] inhalt {
+            get { return _inhalt; }
+            set { _inhalt = value; }
+        }
+    }
+}
