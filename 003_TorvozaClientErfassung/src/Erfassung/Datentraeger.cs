@@ -7,7 +7,7 @@ using Torvoza.Client.Core;
 
 namespace Torvoza.Client.Erfassung
 {
-    public class Datentraeger
+    public partial class Datentraeger
     {
         private string LZ_VERS = "28";
         private DTRecord _recIDTEIL;
@@ -448,7 +448,7 @@ namespace Torvoza.Client.Erfassung
             {
                 DXLX dxlx = DXLX.Load(m.ReferenzId);
 
-                string filename = _sendPath + "\\TorvozaErf_L19_" + dxlx.Id.ToString() + ".xml";
+                string filename = _sendPath + Common.DirSeparator + "TorvozaErf_L19_" + dxlx.Id.ToString() + ".xml";
                 var sw = new StreamWriter(filename, false, new System.Text.UTF8Encoding(false));
 
                 var t = DateTime.Now;
@@ -516,7 +516,7 @@ namespace Torvoza.Client.Erfassung
             {
                 DXLY dxly = DXLY.Load(m.ReferenzId);
 
-                string filename = _sendPath + "\\TorvozaErf_E29_" + dxly.Id.ToString() + ".xml";
+                string filename = _sendPath + Common.DirSeparator + "TorvozaErf_E29_" + dxly.Id.ToString() + ".xml";
                 var sw = new StreamWriter(filename, false, new System.Text.UTF8Encoding(false));
 
                 sw.WriteLine("<?xml version=\"1.0\" encoding=\"UTF-8\" standalone=\"yes\"?>");

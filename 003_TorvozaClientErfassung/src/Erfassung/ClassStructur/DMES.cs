@@ -5,7 +5,7 @@ using System.Data.Common;
 
 namespace Torvoza.Client.Erfassung
 {
-	public class DMES : DXBase
+	public partial class DMES : DXBase
 	{
 		protected override bool DbUpdate()
 		{
