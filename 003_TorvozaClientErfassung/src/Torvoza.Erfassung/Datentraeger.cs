@@ -25,7 +25,7 @@ namespace Torvoza.Client.Erfassung
 			DXLNCollection arrDXLN = new DXLNCollection();
 			foreach(Core.Meldung meldung in mc)
 			{
-				DXLN dxln = DXLN.Load((Guid)meldung.ReferenzId);
+				DXLN dxln = DXLN.Load(meldung.ReferenzId);
 				dxln.MeldungId = meldung.MeldungId;		// wichtig wegen Registriernummer
 				arrDXLN.Add(dxln);
 			}	
@@ -226,7 +226,7 @@ namespace Torvoza.Client.Erfassung
 			DXLBCollection arrDXLB = new DXLBCollection();
 			foreach(Core.Meldung meldung in mc)
 			{
-				DXLB dxlb = DXLB.Load((Guid)meldung.ReferenzId);
+				DXLB dxlb = DXLB.Load(meldung.ReferenzId);
 				dxlb.MeldungId = meldung.MeldungId;		// wichtig wegen Registriernummer
 				arrDXLB.Add(dxlb);
 			}	
@@ -386,7 +386,7 @@ namespace Torvoza.Client.Erfassung
 
 			foreach(Core.Meldung meldung in mc)
 			{
-				DXAK dxak = DXAK.Load((Guid)meldung.ReferenzId);
+				DXAK dxak = DXAK.Load(meldung.ReferenzId);
 
 				// DXAK
 				_recIDTEIL.Fields["SART"].Value = dxak.SART;
