@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.Data;
 using VistaDB.Provider;
 
@@ -776,4 +777,68 @@ namespace Torvoza.Client.Erfassung
 		#endregion
 	}
 	#endregion
+
+	public class DBVRCollection : CollectionBase
+	{
+		public DBVR this[int index]
+		{
+			get { return( (DBVR)List[index] ); }
+			set { List[index] = value; }
+		}
+		
+		public DBVR this[string key]
+		{
+			get 
+			{	
+	    		for( int i = 0; i < List.Count; i++ )
+				{
+					if( ( (DBVR)List[i] ).Id.ToString() == key )
+					{
+						return((DBVR)List[i]);
+					}
+				}
+	
+				return null;
+			}
+	
+			set 
+			{	
+	    		for( int i = 0; i < List.Count; i++ )
+				{
+					if( ( (DBVR)List[i] ).Id.ToString() == key )
+					{
+						 List[i] = value;
+						 return;
+					}
+				}
+				
+				throw new IndexOutOfRangeException( "Item not found." );
+			}
+		}
+		
+		public int Add( DBVR value )
+		{
+			return List.Add( value );
+		}
+		
+		public int IndexOf( DBVR value )
+		{
+			return List.IndexOf( value );
+		}
+		
+		public void Insert( int index, DBVR value )
+		{
+			List.Insert( index, value );
+		}
+		
+		public void Remove( DBVR value )
+		{
+			List.Remove( value );
+		}
+		
+		public bool Contains( DBVR value )
+		{
+			return List.Contains( value );
+		}
+	}
 }
