@@ -1,7 +1,6 @@
 using System;
 using VistaDB.DDA;
 using VistaDB.Provider;
-using Torvoza.Client.Common;
 
 namespace Torvoza.Client.Erfassung
 {

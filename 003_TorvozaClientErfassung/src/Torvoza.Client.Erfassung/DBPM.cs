@@ -4,7 +4,6 @@ using VistaDB.Provider;
 using System.Data;
 using System.Text;
 using System.Xml.Serialization;
-using Torvoza.Core;
 
 namespace Torvoza.Client.Erfassung
 {

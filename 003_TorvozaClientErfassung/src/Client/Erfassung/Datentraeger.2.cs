@@ -1,7 +1,6 @@
 using System;
 
 using Torvoza.Client.Core;
-using Torvoza.Client.SVWin;
 
 using VistaDB.DDA;
 using System.Data;

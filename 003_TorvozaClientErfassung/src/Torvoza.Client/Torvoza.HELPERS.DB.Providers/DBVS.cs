@@ -6,7 +6,6 @@ using VistaDB;
 using VistaDB.Engine.Core;
 using VistaDB.DDA;
 using VistaDB.Provider;
-using Torvoza.Core;
 
 namespace Torvoza.Client.Erfassung
 {

@@ -3,8 +3,6 @@ namespace Torvoza.Client.Erfassung
 	using System;
 	using System.Data;
 	using Torvoza.Client.Core;
-	using Torvoza.Client.Core.IO;
-	using Torvoza.Client.Core.DatenClasses;
 
 	public partial class Datentraeger
 	{
