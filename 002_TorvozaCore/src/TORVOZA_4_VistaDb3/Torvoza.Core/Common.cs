@@ -8,7 +8,6 @@ using System.ComponentModel;
 using VistaDB;
 using VistaDB.DDA;
 using System.Data;
-using Torvoza.Client.Cls;
 using Torvoza.Client.Core;
 using Torvoza.Client;
 using System.IO;
