@@ -1,0 +1,9 @@
+namespace Torvoza.Client.Erfassung
+{
+    public enum Beschaeftigungsart
+    {
+        Regelmaessig,
+        Kurzzeitig,
+        Fallweise
+    }
+}

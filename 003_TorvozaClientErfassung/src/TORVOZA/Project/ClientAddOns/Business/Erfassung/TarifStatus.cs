@@ -1,0 +1,9 @@
+namespace Torvoza.Client.Erfassung.Tasy
+{
+    public enum TarifStatus
+    {
+        Erlaubt,
+        Moeglich,
+        Zusatz
+    }
+}
