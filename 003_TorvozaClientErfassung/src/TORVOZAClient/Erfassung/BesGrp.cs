@@ -4,6 +4,11 @@ namespace Torvoza.Client.Erfassung
 {
     public partial class BesGrp
     {
+        public string Traeger { get; set; }
+        public string Code { get; set; }
+        public string Bezeichnung { get; set; }
+        public string Beschreibung { get; set; }
+        public string Kurzbezeichnung { get; set; }
     }
 
     public class BesGrpErg
