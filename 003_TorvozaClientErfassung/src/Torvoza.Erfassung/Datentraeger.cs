@@ -92,7 +92,7 @@ namespace Torvoza.Client.Erfassung
 				_recDXLFA1.Fields["AVSN"].Value = dxln.AVSN;
 				_recDXLFA1.Fields["ANAM"].Value = dxln.ANAM;
 				_recDXLFA1.Fields["ATIT"].Value = dxln.ATIT;
-				_recDXLFA1.Fields["AADR"].Value = dxln.AORT;
+				_recDXLFA1.Fields["AADR"].Value = dxln.ASTR;
 				_recDXLFA1.Fields["ALKZ"].Value = dxln.ALKZ;
 				_recDXLFA1.Fields["APLZ"].Value = dxln.APLZ;
 				_recDXLFA1.Fields["AORT"].Value = dxln.AORT;
