@@ -1,11 +1,8 @@
-using Torvoza.Erfassung.Core;
-using RTFUpdatePackager;
 using System;
 using System.Reflection;
 using System.Windows.Forms;
 using VistaDB.Provider;
 using Torvoza.Client.Core;
-using Torvoza.Erfassung;
 
 namespace Torvoza.Client
 {

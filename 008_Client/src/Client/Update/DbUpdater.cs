@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using Torvoza.Transfer;
 using VistaDB.DDA;
 using VistaDB.Provider;
 
