@@ -1,13 +1,13 @@
 // Stand-in for the commercial VistaDB engine: the work is handed on to SQLite (Mono.Data.Sqlite).
 using System;
-using System.Collections.Generic;
 using Mono.Data.Sqlite;
 
 namespace VistaDB.Provider
 {
     /// <summary>
-    /// A command in VistaDB's SQL. The SQLite command is made only when it runs, because the code often
-    /// opens the connection after building the command.
+    /// A command in VistaDB's SQL. The SQLite commands are made only when it runs, because the code often
+    /// opens the connection after building the command. One statement may become several (see SqlTranslator);
+    /// the result is that of the last.
     /// </summary>
     public sealed class VistaDBCommand
     {
@@ -25,18 +25,13 @@ namespace VistaDB.Provider
 
         public int ExecuteNonQuery()
         {
-            int result = 0;
-            foreach (string sql in SqlTranslator.Translate(_sql))
-                result = Run(sql, cmd => cmd.ExecuteNonQuery());
-            return result;
+            return Run(cmd => { using (cmd) return cmd.ExecuteNonQuery(); }, 0);
         }
 
-        /// <summary>The first column of the first row; whole numbers that fit come back as Int32.</summary>
+        /// <summary>The first column of the first row; a whole number that fits comes back as Int32 (COUNT).</summary>
         public object ExecuteScalar()
         {
-            object result = null;
-            foreach (string sql in SqlTranslator.Translate(_sql))
-                result = Run(sql, cmd => cmd.ExecuteScalar());
+            object result = Run(cmd => { using (cmd) return cmd.ExecuteScalar(); }, null);
             if (result is long && (long)result >= int.MinValue && (long)result <= int.MaxValue)
                 result = (int)(long)result;
             return result;
@@ -44,25 +39,26 @@ namespace VistaDB.Provider
 
         public VistaDBDataReader ExecuteReader()
         {
-            SqliteDataReader reader = null;
-            foreach (string sql in SqlTranslator.Translate(_sql))
-                reader = Run(sql, cmd => cmd.ExecuteReader());
-            return new VistaDBDataReader(reader);
+            return Run(cmd => new VistaDBDataReader(cmd, cmd.ExecuteReader()), null);
         }
 
-        private T Run<T>(string sql, Func<SqliteCommand, T> execute)
+        private T Run<T>(Func<SqliteCommand, T> execute, T result)
         {
             try
             {
-                SqliteCommand cmd = new SqliteCommand(sql, _connection.Inner);
-                foreach (VistaDBParameter p in Parameters.Items)
+                foreach (string sql in SqlTranslator.Translate(_sql))
                 {
-                    SqliteParameter sp = new SqliteParameter(p.Name, p.Value ?? DBNull.Value);
-                    if (p.Type.HasValue)
-                        sp.DbType = p.GetDbType();
-                    cmd.Parameters.Add(sp);
+                    SqliteCommand cmd = new SqliteCommand(sql, _connection.Inner);
+                    foreach (VistaDBParameter p in Parameters.Items)
+                    {
+                        SqliteParameter sp = new SqliteParameter(p.Name, p.Value ?? DBNull.Value);
+                        if (p.Type.HasValue)
+                            sp.DbType = p.GetDbType();
+                        cmd.Parameters.Add(sp);
+                    }
+                    result = execute(cmd);
                 }
-                return execute(cmd);
+                return result;
             }
             catch (Exception ex)
             {

@@ -15,10 +15,7 @@ namespace VistaDB.Provider
         {
         }
 
-        /// <summary>
-        /// "Data Source=...;Open Mode=..." of VistaDB. Only the data source is kept; the open mode is left to SQLite.
-        /// Write-ahead logging lets later writes pass while readers of other connections are still open.
-        /// </summary>
+        /// <summary>"Data Source=...;Open Mode=..." of VistaDB. Only the data source is kept; the open mode is left to SQLite.</summary>
         public string ConnectionString
         {
             get { return _connectionString; }
@@ -30,12 +27,23 @@ namespace VistaDB.Provider
                 object dataSource;
                 given.TryGetValue("Data Source", out dataSource);
 
-                DbConnectionStringBuilder sqlite = new DbConnectionStringBuilder();
-                sqlite["Data Source"] = Convert.ToString(dataSource);
-                sqlite["Journal Mode"] = "Wal";
-                sqlite["Default Timeout"] = 30;
-                Inner = new SqliteConnection(sqlite.ConnectionString);
+                Inner = new SqliteConnection(SqliteConnectionString(Convert.ToString(dataSource), false));
             }
+        }
+
+        /// <summary>
+        /// Write-ahead logging lets a write pass while readers of other connections are still open;
+        /// a write that meets a lock waits for it up to 30 seconds.
+        /// </summary>
+        internal static string SqliteConnectionString(string dataSource, bool failIfMissing)
+        {
+            DbConnectionStringBuilder sqlite = new DbConnectionStringBuilder();
+            sqlite["Data Source"] = dataSource;
+            sqlite["Journal Mode"] = "Wal";
+            sqlite["Default Timeout"] = 30;
+            if (failIfMissing)
+                sqlite["FailIfMissing"] = true;
+            return sqlite.ConnectionString;
         }
 
         public void Open()

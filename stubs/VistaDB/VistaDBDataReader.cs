@@ -11,23 +11,25 @@ namespace VistaDB.Provider
     /// </summary>
     public sealed class VistaDBDataReader : IDisposable
     {
+        private readonly SqliteCommand _command;
         private readonly SqliteDataReader _inner;
 
-        internal VistaDBDataReader(SqliteDataReader inner)
+        internal VistaDBDataReader(SqliteCommand command, SqliteDataReader inner)
         {
+            _command = command;
             _inner = inner;
         }
 
         public int FieldCount
         {
-            get { return _inner == null ? 0 : _inner.FieldCount; }
+            get { return _inner.FieldCount; }
         }
 
         public bool Read()
         {
             try
             {
-                return _inner != null && _inner.Read();
+                return _inner.Read();
             }
             catch (Exception ex)
             {
@@ -55,8 +57,8 @@ namespace VistaDB.Provider
 
         public void Close()
         {
-            if (_inner != null)
-                _inner.Close();
+            _inner.Close();
+            _command.Dispose();
         }
 
         public void Dispose()
