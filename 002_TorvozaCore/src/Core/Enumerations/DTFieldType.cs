@@ -10,6 +10,20 @@ namespace Torvoza.Client.Core
 		DateJMT = 6,
 		Time = 7,
 		Time99 = 8,
-		SubRecord = 9
+		SubRecord = 9,
+
+		// Namen, unter denen die Datenträger-Satzbeschreibungen dieselben Typen verwenden
+		Single = SubRecord,
+		FieldSequenceNumber = SubRecord,
+		Currency = SubRecord,
+		CharacterID = SubRecord,
+		Integer = Numeric,
+		Number = Numeric,
+		Uint = Numeric,
+		VistaDate = Date,
+		Num = Date,
+		Long = Date0MJ,
+		Longnum = Date0MJ,
+		UintPacked = Date0MJ
 	}
 }

@@ -16,7 +16,30 @@ namespace Torvoza.Client.Core
             Datenträger,         // Bevor eine Meldung auf Datenträger gespeichert wird, wird sie mit diesem Status anzeigt
             Erledigt,
             Fehler,
-            Vorlage = 9
+            Vorlage = 9,
+
+            // Namen, unter denen die Erfassung dieselben Status setzt und prüft
+            Pending = Neu,                      // Import
+            Erfasst = Neu,                      // Kopie einer mBGM
+            InDTR = Datenträger,
+            RueckmeldungNeu = Fehler,
+            Geloescht = Erledigt,               // mBGM: gilt als gesendet
+
+            // "als neue Meldung bearbeiten" beim Öffnen einer Meldung
+            Akzeptiert = Vorlage, AnErstellen = Vorlage, Bestellt = Vorlage, Bestätigt = Vorlage,
+            DeleteRequested = Vorlage, Deleted = Vorlage, Endgelöscht = Vorlage, FREIGEGEBEN = Vorlage,
+            Fehlerhaft = Vorlage, Gedruckt = Vorlage, Gespeichert = Vorlage, Journal = Vorlage,
+            Loeschen = Vorlage, Neuanlage = Vorlage, Processed = Vorlage, Response = Vorlage,
+            Rueckuebermittlungsbereit = Vorlage, StatusAbgeschlossen = Vorlage, Storniert = Vorlage,
+            Stornierung = Vorlage, UnknownReferenceId = Vorlage, VolStorniert = Vorlage, storniert = Vorlage
+        }
+
+        // Art des Imports (MeldungImport)
+        public static class ImportArt
+        {
+            public const int AnmeldungReduziert = 1;
+            public const int AbmeldungReduziert = 2;
+            public const int MindestangabenAnmeldungStB = 3;
         }
         VistaDBConnection _conn;
 
