@@ -1,8 +1,5 @@
 // Stand-in for the commercial VistaDB engine: the work is handed on to SQLite (Mono.Data.Sqlite).
-using System;
 using System.Collections.Generic;
-using Mono.Data.Sqlite;
-using VistaDB.Provider;
 
 namespace VistaDB.DDA
 {

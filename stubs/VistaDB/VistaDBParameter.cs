@@ -1,5 +1,4 @@
 // Stand-in for the commercial VistaDB engine: the work is handed on to SQLite (Mono.Data.Sqlite).
-using System;
 using System.Collections.Generic;
 using System.Data;
 
