@@ -18,7 +18,7 @@ namespace Torvoza.Client.Core
 		Currency = SubRecord,
 		CharacterID = SubRecord,
 		Integer = Numeric,
-		Number = Numeric,
+		Number = NumericFin,
 		Uint = Numeric,
 		VistaDate = Date,
 		Num = Date,
