@@ -6,6 +6,7 @@ using System.IO;
 using System.Text;
 
 using Torvoza.Client.Core;
+using Torvoza.Client.Checker.Checks;
 
 #endregion
 
@@ -242,7 +243,7 @@ namespace Torvoza.Client.ContentCheck
                 return;
             }
 
-            StreamReader sr = new StreamReader(filename, Encoding.Default);
+            StreamReader sr = new StreamReader(filename, Encoding.GetEncoding(1252));
             bool hasContent = true;
 
 

@@ -44,7 +44,7 @@ namespace Torvoza.Client.ContentCheck
 			//
 
             stream = asm.GetManifestResourceStream("Torvoza.Client.ContentCheck.feld.txt");
-            sr     = new StreamReader(stream, System.Text.Encoding.Default);
+            sr     = new StreamReader(stream, System.Text.Encoding.GetEncoding(1252));
 
             while ((line = sr.ReadLine()) != null)
             {
@@ -61,7 +61,7 @@ namespace Torvoza.Client.ContentCheck
 			//
 
             stream = asm.GetManifestResourceStream("Torvoza.Client.ContentCheck.satz.txt");
-            sr     = new StreamReader(stream, System.Text.Encoding.Default);
+            sr     = new StreamReader(stream, System.Text.Encoding.GetEncoding(1252));
 
             while ((line = sr.ReadLine()) != null)
 			{
@@ -86,7 +86,7 @@ namespace Torvoza.Client.ContentCheck
 			//
 
             stream = asm.GetManifestResourceStream("Torvoza.Client.ContentCheck.pro.txt");
-            sr     = new StreamReader(stream, System.Text.Encoding.Default);
+            sr     = new StreamReader(stream, System.Text.Encoding.GetEncoding(1252));
 
             while ((line = sr.ReadLine()) != null)
 			{
