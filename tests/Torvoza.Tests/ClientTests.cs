@@ -1,0 +1,100 @@
+using System;
+using System.Collections;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Runtime.InteropServices;
+using System.Threading;
+using System.Windows.Forms;
+using Torvoza.Client;
+using Torvoza.Client.Core;
+using Torvoza.Client.Erfassung;
+using Xunit;
+
+namespace Torvoza.Tests
+{
+    public class ClientTests
+    {
+        private const string MainTitle = "TORVOZA Client - Meldungsjournal";
+
+        [Fact]
+        public void Start_OnEmptyHome_CreatesDatabaseAtV37AndShowsMainWindow()
+        {
+            string home = Path.Combine(Path.GetTempPath(), "torvoza-home-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(home);
+            var psi = new ProcessStartInfo("mono", "\"" + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Torvoza.exe") + "\"")
+            {
+                UseShellExecute = false,
+                RedirectStandardError = true,
+            };
+            psi.EnvironmentVariables["HOME"] = home;
+            psi.EnvironmentVariables.Remove("ELDADBPFAD");
+
+            using (Process client = Process.Start(psi))
+            {
+                bool shown = false;
+                try
+                {
+                    for (int i = 0; i < 240 && !shown && !client.HasExited; i++)
+                    {
+                        Thread.Sleep(500);
+                        shown = X11.WindowTitles().Contains(MainTitle);
+                    }
+                }
+                finally
+                {
+                    if (!client.HasExited) client.Kill();
+                }
+                Assert.True(shown, "Hauptfenster nicht gezeigt: " + client.StandardError.ReadToEnd());
+            }
+
+            string dbPath = Path.Combine(home, "TORVOZA");
+            Assert.True(File.Exists(Path.Combine(dbPath, "Torvoza.vdb3")));
+            Common.DatabasePath = dbPath;
+            Common.LoadConfig();
+            Assert.Equal("37", Common.Config.GetString("Shared", "DbVersion", ""));
+        }
+
+        /// <summary>
+        /// The titles of the windows on the X display (the test runs under Xvfb).
+        /// </summary>
+        private static class X11
+        {
+            [DllImport("libX11.so.6")] private static extern IntPtr XOpenDisplay(string name);
+            [DllImport("libX11.so.6")] private static extern int XCloseDisplay(IntPtr display);
+            [DllImport("libX11.so.6")] private static extern IntPtr XDefaultRootWindow(IntPtr display);
+            [DllImport("libX11.so.6")] private static extern int XQueryTree(IntPtr display, IntPtr w, out IntPtr root, out IntPtr parent, out IntPtr children, out int count);
+            [DllImport("libX11.so.6")] private static extern int XFetchName(IntPtr display, IntPtr w, out IntPtr name);
+            [DllImport("libX11.so.6")] private static extern int XFree(IntPtr data);
+
+            public static string[] WindowTitles()
+            {
+                IntPtr display = XOpenDisplay(null);
+                Assert.NotEqual(IntPtr.Zero, display);
+                try
+                {
+                    var titles = new System.Collections.Generic.List<string>();
+                    Collect(display, XDefaultRootWindow(display), titles);
+                    return titles.ToArray();
+                }
+                finally
+                {
+                    XCloseDisplay(display);
+                }
+            }
+
+            private static void Collect(IntPtr display, IntPtr window, System.Collections.Generic.List<string> titles)
+            {
+                if (XFetchName(display, window, out IntPtr name) != 0 && name != IntPtr.Zero)
+                {
+                    titles.Add(Marshal.PtrToStringAnsi(name));
+                    XFree(name);
+                }
+                if (XQueryTree(display, window, out _, out _, out IntPtr children, out int count) == 0) return;
+                for (int i = 0; i < count; i++)
+                    Collect(display, Marshal.ReadIntPtr(children, i * IntPtr.Size), titles);
+                if (children != IntPtr.Zero) XFree(children);
+            }
+        }
+    }
+}
