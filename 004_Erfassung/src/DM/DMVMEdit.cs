@@ -1,11 +1,8 @@
 using System.Windows.Forms;
-using Torvoza.Controls;
-using Torvoza.Client.Common;
-using Torvoza.Erfassung;
 
 namespace Torvoza.Client.Erfassung.UI.DM
 {
-    public partial class DMVMEdit : Torvoza.Client.Common.FormBase
+    public partial class DMVMEdit : FormBase
     {
         internal class AECD
         {

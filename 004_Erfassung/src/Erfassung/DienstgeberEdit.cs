@@ -3,13 +3,10 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using Torvoza.Client;
-using Torvoza.Client.Common;
 using Torvoza.Client.Controls;
-using Torvoza.Client.Controls.Grid;
 using Torvoza.Client.Core;
 using Torvoza.Client.Erfassung;
 using Torvoza.Client.Erfassung.Tasy;
-using Torvoza.Client.Service;
 
 namespace Torvoza.Client.Erfassung.UI
 {

@@ -2,8 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using Torvoza.Client.Core;
-using Torvoza.Client.Core.Interfaces;
-using Torvoza.Controls;
 
 namespace Torvoza.Client.Erfassung.UI.DM
 {

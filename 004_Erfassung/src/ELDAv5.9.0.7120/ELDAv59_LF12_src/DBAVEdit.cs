@@ -3,9 +3,6 @@ using System.Windows.Forms;
 
 using Torvoza.Client.Erfassung;
 using Torvoza.Client.Core;
-using Torvoza.Client.WebSvcProxy;
-using Torvoza.Controls;
-using Torvoza.Controls.Helper;
 
 namespace Torvoza.Client.Erfassung.UI.DB
 {

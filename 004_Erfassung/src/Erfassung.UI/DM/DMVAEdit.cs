@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using Torvoza.Client.Core;
 using Torvoza.Client.Controls;
 using Torvoza.Client.Erfassung;
-using Torvoza.Client.Erfassung.UI.Common;
 
 #endregion
 

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 
 using Torvoza.Client.Controls;
-using Torvoza.Erfassung;
 
 namespace Torvoza.Client.Erfassung.UI
 {

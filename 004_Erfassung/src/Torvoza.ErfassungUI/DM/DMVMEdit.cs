@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.ComponentModel;
 using Torvoza.Client.Core;
-using Torvoza.Client.Core.Reporting;
 using Torvoza.Client.Controls;
 
 namespace Torvoza.Client.Erfassung.UI.DM

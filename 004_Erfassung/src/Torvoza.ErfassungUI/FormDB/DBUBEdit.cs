@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using Torvoza.Client.Core;
-using Torvoza.Client.Erfassung.Query;
 
 namespace Torvoza.Client.Erfassung.UI.DB
 {

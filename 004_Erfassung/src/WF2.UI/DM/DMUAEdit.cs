@@ -5,10 +5,10 @@ using Torvoza.Client.Core;
 
 namespace Torvoza.Client.Erfassung.UI.DM
 {
-    public partial class DMUAEdit : Torvoza.Client.Core.FormBase
+    public partial class DMUAEdit : FormBase
     {
         private Torvoza.Client.Core.Meldung _meldung;
-        private Torvoza.Client.Erfassung.WF2.DMUA _data;
+        private DMUA _data;
         private readonly string _art;
         private readonly string _satzArt;
         private System.ComponentModel.IContainer components;
@@ -334,7 +334,7 @@ namespace Torvoza.Client.Erfassung.UI.DM
 
             if (this._meldung == null)
             {
-                this._data = new Torvoza.Client.Erfassung.WF2.DMUA();
+                this._data = new DMUA();
                 Helper.SetComboValue(cboWSTA, "AUT");
 
                 if (_satzArt == "U5")
@@ -349,7 +349,7 @@ namespace Torvoza.Client.Erfassung.UI.DM
             }
             else
             {
-                this._data = Torvoza.Client.Erfassung.WF2.DMUA.Load(this._meldung.ReferenzId);
+                this._data = DMUA.Load(this._meldung.ReferenzId);
 
                 //neue Version erstellen, wenn Meldung storniert oder neu ist
                 if (this._meldung.Status == Meldung.MeldungStatus.Geloescht || this._meldung.IsNew)

@@ -2,9 +2,7 @@ using System;
 using System.Windows.Forms;
 
 using Torvoza.Client.Core;
-using Torvoza.Client.Core.DMData;
 
-using Torvoza.Client.Common;
 
 namespace Torvoza.Client.Erfassung.UI.DM
 {

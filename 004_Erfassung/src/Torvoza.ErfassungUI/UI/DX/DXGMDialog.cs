@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using Torvoza.Client.Core;
 using Torvoza.Client.Controls;
-using Torvoza.Server.Core;
 
 namespace Torvoza.Client.Erfassung.UI.DX
 {

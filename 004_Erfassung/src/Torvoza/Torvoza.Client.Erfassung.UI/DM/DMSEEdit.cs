@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 
-using Torvoza.Erfassung;
 using Torvoza.Client.Core;
 
 namespace Torvoza.Client.Erfassung.UI.DM

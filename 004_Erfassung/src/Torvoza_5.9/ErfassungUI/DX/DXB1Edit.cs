@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using Torvoza.Client.Controls;
 using Torvoza.Client.Core;
-using Torvoza.Client.Erfassung.Validation;
 
 namespace Torvoza.Client.Erfassung.UI.DX
 {

@@ -1,9 +1,6 @@
 using System;
 using Torvoza.Client.Controls;
 using Torvoza.Client.Core;
-using Torvoza.Client.Erfassung.Collections;
-using Torvoza.Client.Erfassung.Common;
-using Torvoza.Client.Erfassung.Core;
 
 namespace Torvoza.Client.Erfassung.UI.DM
 {

@@ -4,7 +4,7 @@ using System.Drawing;
 using System.Drawing.Printing;
 using System.Windows.Forms;
 using System.Text;
-using Torvoza.Client.Core.Common;
+using static Torvoza.Client.Core.Common;
 using Torvoza.Client.Controls;
 
 namespace Torvoza.Client.Erfassung.UI
