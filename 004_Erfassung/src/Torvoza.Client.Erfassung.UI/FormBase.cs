@@ -15,7 +15,7 @@ namespace Torvoza.Client.Erfassung.UI
 	/// Speichern: Verify, dann FillObject, dann Save; Save schreibt mit WriteJournal die Daten
 	/// und den Eintrag im Journal (Tabelle Meldung).
 	/// </summary>
-	public class FormBase : Form
+	public partial class FormBase : Form
 	{
 		/// <summary>Art der Meldung: Projekt (DM/DB) + Bestand + Satzart, z.B. "DMAVAV"; null bei Stammdaten</summary>
 		private readonly string _art;
@@ -365,12 +365,11 @@ namespace Torvoza.Client.Erfassung.UI
 
 		private void tsbInsertDn_Click(object sender, EventArgs e)
 		{
-			using (DnSelect dnSelect = new DnSelect(_art.Substring(0, 2), GetDienstgeberId(), GetDgVstrId(), false))
-			{
-				if (dnSelect.ShowDialog(this) == DialogResult.OK && dnSelect.SelectedDn != null)
-					InsertDienstnehmer(dnSelect.SelectedDn);
-			}
+			WaehleDienstnehmer();
 		}
+
+		/// <summary>Auswahl eines Dienstnehmers (DnSelect), dessen Daten InsertDienstnehmer übernimmt</summary>
+		partial void WaehleDienstnehmer();
 
 		/// <summary>Kleiner Dialog mit Text, einem Eingabefeld und OK/Abbrechen</summary>
 		private DialogResult Eingabe(string titel, string text, Control eingabe)
