@@ -1,0 +1,186 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using Torvoza.Client.Core;
+using Torvoza.Client.Erfassung;
+using Torvoza.Client.Erfassung.UI.DM;
+using Xunit;
+
+namespace Torvoza.Tests
+{
+    /// <summary>The report forms of the data entry, opened, filled in and saved as a user does.</summary>
+    public class FormsTests
+    {
+        private const string GueltigeVsnr = "1237010180";   // Prüfziffer 7
+        private const string FalscheVsnr = "1238010180";
+
+        private static DgVstr NeuerDienstgeber()
+        {
+            Dienstgeber dg = new Dienstgeber { Art = "DM", DGNA = "Muster GmbH" };
+            dg.Save();
+            DgVstr dv = new DgVstr(dg.DienstgeberId, "", "05", "123456789", "");
+            dv.Save();
+            return dv;
+        }
+
+        private static T Find<T>(Form form, string name) where T : Control
+        {
+            return (T)form.Controls.Find(name, true).Single();
+        }
+
+        private static ToolStripItem Item(Form form, string name)
+        {
+            ToolStrip ts = Find<ToolStrip>(form, "tsForm");
+            return ts.Items.Find(name, true).Single();
+        }
+
+        private static string Errors(Form form)
+        {
+            return string.Join("\n", Find<ListBox>(form, "lstErrors").Items.Cast<string>());
+        }
+
+        private static void FillAddress(Form form, string vsnr)
+        {
+            Find<TextBox>(form, "txtVSNR").Text = vsnr;
+            Find<TextBox>(form, "txtWKFZ").Text = "D";
+            Find<TextBox>(form, "txtPLZL").Text = "80331";
+            Find<TextBox>(form, "txtWORT").Text = "München";
+            Find<TextBox>(form, "txtWSTR").Text = "Marienplatz";
+            Find<TextBox>(form, "txtWHNR").Text = "1";
+        }
+
+        private static DMAVEdit Open(Meldung meldung, string art)
+        {
+            DMAVEdit form = new DMAVEdit(meldung, art);
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+
+        /// <summary>Answers the next dialog the form opens (template name or choice) with OK.</summary>
+        private static void AnswerDialog(string title, Action<Form> fill)
+        {
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Text == title);
+                if (dialog == null)
+                    return;
+                timer.Stop();
+                fill(dialog);
+                ((Button)dialog.AcceptButton).PerformClick();
+            };
+            timer.Start();
+        }
+
+        [Fact]
+        public void ReportFormRefusesMissingAndWrongInputAndSavesGoodInputWithItsJournalEntry()
+        {
+            TestDb.Create();
+            DgVstr dv = NeuerDienstgeber();
+
+            Ui.Run(() =>
+            {
+                DMAVEdit form = Open(null, "DMAVAV");
+                Assert.Equal("Adressmeldung Versicherter", form.Text);
+
+                Item(form, "tsbSave").PerformClick();
+                Assert.Contains("Versicherungsnummer", Errors(form));
+                Assert.Contains("Wohnort - Ort", Errors(form));
+                Assert.Equal(System.Drawing.Color.LightSalmon, Find<TextBox>(form, "txtWORT").BackColor);
+                Assert.Equal(0, Meldung.LoadAll().Count);
+
+                FillAddress(form, FalscheVsnr);
+                Item(form, "tsbSave").PerformClick();
+                Assert.Equal("Die Versicherungsnummer ist ungültig!", Errors(form));
+                Assert.NotEqual(System.Drawing.Color.LightSalmon, Find<TextBox>(form, "txtWORT").BackColor);
+                Assert.Equal(0, Meldung.LoadAll().Count);
+
+                Find<TextBox>(form, "txtVSNR").Text = GueltigeVsnr;
+                Item(form, "tsbSave").PerformClick();
+                Assert.True(form.IsDisposed, "the form closes after saving");
+            });
+
+            Meldung m = Meldung.LoadAll().Cast<Meldung>().Single();
+            Assert.Equal("DMAVAV", m.Art);
+            Assert.Equal(Meldung.MeldungStatus.Neu, m.Status);
+            Assert.Equal(GueltigeVsnr, m.VSNR);
+            Assert.Equal(dv.DienstgeberId, m.DienstgeberId);
+            Assert.Equal(dv.DgVstrId, m.DgVstrId);
+            Assert.Equal("05", m.VSTR);
+            Assert.Equal(DateTime.Today, m.Meldedatum);
+            DMAV av = DMAV.Load(m.ReferenzId);
+            Assert.Equal("München", av.WORT);
+            Assert.Equal("AV", av.SART);
+            Assert.Equal(m.REFN, av.REFW);
+        }
+
+        [Fact]
+        public void SavedReportOpensWithItsValuesAndIsSavedInPlace()
+        {
+            TestDb.Create();
+            DgVstr dv = NeuerDienstgeber();
+            DMAV av = new DMAV { DienstgeberId = dv.DienstgeberId, DgVstrId = dv.DgVstrId, VSTR = "05", SART = "AV",
+                VSNR = GueltigeVsnr, WKFZ = "D", PLZL = "80331", WORT = "München", WSTR = "Marienplatz", WHNR = "1", WTUR = "" };
+            av.Save();
+            Meldung m = new Meldung { Art = "DMAVAV", ReferenzId = av.Id, VSNR = GueltigeVsnr, DienstgeberId = dv.DienstgeberId, DgVstrId = dv.DgVstrId, VSTR = "05" };
+            m.Save();
+
+            Ui.Run(() =>
+            {
+                DMAVEdit form = Open(Meldung.Load(m.MeldungId), "DMAVAV");
+                Assert.Equal(GueltigeVsnr, Find<TextBox>(form, "txtVSNR").Text);
+                Assert.Equal("München", Find<TextBox>(form, "txtWORT").Text);
+                Assert.Equal("Muster GmbH", Find<ComboBox>(form, "cboDienstgeber").Text);
+
+                Find<TextBox>(form, "txtWORT").Text = "Passau";
+                Item(form, "tsbSave").PerformClick();
+                Assert.True(form.IsDisposed);
+            });
+
+            Meldung saved = Meldung.LoadAll().Cast<Meldung>().Single();
+            Assert.Equal(m.MeldungId, saved.MeldungId);
+            Assert.Equal(av.Id, saved.ReferenzId);
+            Assert.Equal("Passau", DMAV.Load(av.Id).WORT);
+        }
+
+        [Fact]
+        public void TemplateIsSavedAndLoadedBackIntoANewReport()
+        {
+            TestDb.Create();
+            NeuerDienstgeber();
+
+            Ui.Run(() =>
+            {
+                DMAVEdit form = Open(null, "DMAVAV");
+                FillAddress(form, "");
+                AnswerDialog("Als Vorlage speichern", d => d.Controls.OfType<TextBox>().Single().Text = "Grenzgänger Bayern");
+                Item(form, "tsmSaveTemplate").PerformClick();
+                form.Close();
+            });
+
+            Meldung vorlage = Meldung.LoadAll().Cast<Meldung>().Single();
+            Assert.Equal("XMAVAV", vorlage.Art);
+            Assert.Equal(Meldung.MeldungStatus.Vorlage, vorlage.Status);
+            Assert.Equal("Grenzgänger Bayern", vorlage.Bezeichnung);
+
+            Ui.Run(() =>
+            {
+                DMAVEdit form = Open(null, "DMAVAV");
+                AnswerDialog("Vorlage laden", d => Assert.Equal("Grenzgänger Bayern", d.Controls.OfType<ListBox>().Single().SelectedItem));
+                Item(form, "tsmLoadTemplate").PerformClick();
+                Assert.Equal("München", Find<TextBox>(form, "txtWORT").Text);
+                Assert.Equal("Marienplatz", Find<TextBox>(form, "txtWSTR").Text);
+
+                Find<TextBox>(form, "txtVSNR").Text = GueltigeVsnr;
+                Item(form, "tsbSave").PerformClick();
+                Assert.True(form.IsDisposed);
+            });
+
+            Meldung neu = Meldung.LoadByQuery("[Art] = 'DMAVAV'", "").Cast<Meldung>().Single();
+            Assert.NotEqual(vorlage.ReferenzId, neu.ReferenzId);
+            Assert.Equal("München", DMAV.Load(neu.ReferenzId).WORT);
+            Assert.Equal("München", DMAV.Load(vorlage.ReferenzId).WORT);
+        }
+    }
+}
