@@ -30,8 +30,9 @@ namespace Torvoza.Tests
 
         private static ToolStripItem Item(Form form, string name)
         {
-            ToolStrip ts = Find<ToolStrip>(form, "tsForm");
-            return ts.Items.Find(name, true).Single();
+            ToolStripItem[] items = Find<ToolStrip>(form, "tsForm").Items.Cast<ToolStripItem>().ToArray();
+            items = items.Concat(items.OfType<ToolStripDropDownItem>().SelectMany(d => d.DropDownItems.Cast<ToolStripItem>())).ToArray();
+            return items.Single(i => i.Name == name);
         }
 
         private static string Errors(Form form)
@@ -88,13 +89,13 @@ namespace Torvoza.Tests
                 Assert.Contains("Versicherungsnummer", Errors(form));
                 Assert.Contains("Wohnort - Ort", Errors(form));
                 Assert.Equal(System.Drawing.Color.LightSalmon, Find<TextBox>(form, "txtWORT").BackColor);
-                Assert.Equal(0, Meldung.LoadAll().Count);
+                Assert.Empty(Meldung.LoadAll());
 
                 FillAddress(form, FalscheVsnr);
                 Item(form, "tsbSave").PerformClick();
                 Assert.Equal("Die Versicherungsnummer ist ungültig!", Errors(form));
                 Assert.NotEqual(System.Drawing.Color.LightSalmon, Find<TextBox>(form, "txtWORT").BackColor);
-                Assert.Equal(0, Meldung.LoadAll().Count);
+                Assert.Empty(Meldung.LoadAll());
 
                 Find<TextBox>(form, "txtVSNR").Text = GueltigeVsnr;
                 Item(form, "tsbSave").PerformClick();
