@@ -1,9 +1,6 @@
 using System;
 using System.Windows.Forms;
-using Torvoza.Client.Common;
 using Torvoza.Client.Core;
-using Torvoza.Client.Erfassung.UI.DBAufbau;
-using Torvoza.Client.Erfassung.UI.IHGen;
 
 namespace Torvoza.Client.Erfassung.UI.DM
 {

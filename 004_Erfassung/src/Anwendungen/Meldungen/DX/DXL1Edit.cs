@@ -1,5 +1,4 @@
 using Torvoza.Client.Core;
-using Torvoza.Client.Erfassung.BL;
 using System;
 
 namespace Torvoza.Client.Erfassung.UI.DX
@@ -30,11 +29,11 @@ namespace Torvoza.Client.Erfassung.UI.DX
 				this.CheckPflichtfeld(this.txtALKZ, "Land", ref num);
 				this.CheckPflichtfeld(this.txtAPLZ, "Plz", ref num);
 				this.CheckPflichtfeld(this.txtASTR, "Strasse", ref num);
-				if (global::Torvoza.Client.Erfassung.BL.Helper.GetComboValue(this.cboARTL) == "08" || global::Torvoza.Client.Erfassung.BL.Helper.GetComboValue(this.cboARTL) == "24")
+				if (global::Torvoza.Client.Erfassung.UI.Helper.GetComboValue(this.cboARTL) == "08" || global::Torvoza.Client.Erfassung.UI.Helper.GetComboValue(this.cboARTL) == "24")
 				{
 					this.CheckPflichtfeld(this.txtLDKZA, "LZ Finanz: Länderkennung ausländische Arbeitsstätte", ref num);
 				}
-				if (global::Torvoza.Client.Erfassung.BL.Helper.GetComboValue(this.cboSOZS) == " ")
+				if (global::Torvoza.Client.Erfassung.UI.Helper.GetComboValue(this.cboSOZS) == " ")
 				{
 					this.SetError("LZ Finanz: Bitte 'Soziale Stellung' auswählen!", this.cboSOZS);
 					num++;
@@ -72,7 +71,7 @@ namespace Torvoza.Client.Erfassung.UI.DX
 				if (this.rbLF2.Checked)
 				{
 					int jahr;
-					if (!int.TryParse(this.txtJALZ.Text, out jahr) || jahr >= System.DateTime.Today.Year || System.DateTime.Today.Month <= 4 || Torvoza.Client.Core.CheckUtil.Choice(global::Torvoza.Client.Erfassung.BL.Helper.GetComboValue(this.cboARTL), "01|02|04|05|08|09|11|12|15|17|18|19|20|21|22|23|24") <= 0)
+					if (!int.TryParse(this.txtJALZ.Text, out jahr) || jahr >= System.DateTime.Today.Year || System.DateTime.Today.Month <= 4 || Torvoza.Client.Core.CheckUtil.Choice(global::Torvoza.Client.Erfassung.UI.Helper.GetComboValue(this.cboARTL), "01|02|04|05|08|09|11|12|15|17|18|19|20|21|22|23|24") <= 0)
 					{
 						this.CheckPflichtfeld(this.txtREFN, "LZ Finanz: Referenznummer des ursprünglichen Lohnzettels", ref num);
 					}
@@ -164,7 +163,7 @@ namespace Torvoza.Client.Erfassung.UI.DX
 
 		private void cboARTL_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
-			string comboValue = global::Torvoza.Client.Erfassung.BL.Helper.GetComboValue(this.cboARTL);
+			string comboValue = global::Torvoza.Client.Erfassung.UI.Helper.GetComboValue(this.cboARTL);
 			this.lblLDKZA.Enabled = (this.txtLDKZA.Enabled = (comboValue == "08" || comboValue == "24"));
 		}
 

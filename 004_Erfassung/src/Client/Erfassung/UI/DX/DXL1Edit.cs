@@ -1,4 +1,3 @@
-using Torvoza.Client.Base;
 using Torvoza.Client.Controls;
 using Torvoza.Client.Core;
 using System;

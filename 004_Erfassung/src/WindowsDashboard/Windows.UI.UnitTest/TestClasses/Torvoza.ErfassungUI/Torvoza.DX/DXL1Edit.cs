@@ -3,10 +3,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using Torvoza.Client.Controls;
 using Torvoza.Client.Core;
-using Torvoza.Client.Core.Validierung;
-using Torvoza.Client.Erfassung.Utility;
-using Torvoza.Client.Erfassung.WizardContainer;
-using Torvoza.Client.Utilities;
 
 namespace Torvoza.Client.Erfassung.UI.DX
 {

@@ -1,5 +1,3 @@
-using Torvoza.Controls;
-using Torvoza.Erfassung;
 
 
 namespace Torvoza.Client.Erfassung.UI.DM
