@@ -126,6 +126,12 @@ namespace Torvoza.Client
             mnuDienstgeber.DropDownItems.Add("-");
             mnuDienstgeber.DropDownOpening += (s, e) => FillDienstgeberMenu();
             mnuStamm.DropDownItems.Add(mnuDienstgeber);
+            foreach (string projekt in new[] { "DM", "DB" })
+            {
+                string p = projekt;
+                mnuStamm.DropDownItems.Add("Dienstnehmer (" + p + ") ...", null, (s, e) => SelectDienstnehmer(p));
+                mnuStamm.DropDownItems.Add("Neuer Dienstnehmer (" + p + ") ...", null, (s, e) => ShowForm(new DienstnehmerEdit(null, p)));
+            }
 
             var mnuImport = new ToolStripMenuItem("&Import");
             mnuImport.DropDownItems.Add("Anmeldung reduziert ...", null, (s, e) => ImportMeldungen(Meldung.ImportArt.AnmeldungReduziert));
@@ -272,6 +278,7 @@ namespace Torvoza.Client
                 case "UB": return new DBUBEdit(meldung, art);
                 case "UM": return new DMUMEdit(meldung, art);
                 case "PM": return new DBPMEdit(meldung, art);
+                case "ES": return new DMESEdit(meldung, art);
                 case "EF": return new DMEFEdit(meldung, art);
                 case "AF": return new DMAFEdit(meldung, art);
                 case "AK": return new DXAKEdit(meldung, art);
@@ -279,10 +286,13 @@ namespace Torvoza.Client
                 case "FH": return new DXFHEdit(meldung, art);
                 case "SM": return new DXSMEdit(meldung, art);
                 case "GM": return new DXGMEdit(meldung, art);
+                case "MB": return new DXMBEdit(meldung, art);
                 case "LF":
                     switch (art.Substring(4, 2))
                     {
+                        case "L1": return new DXL1Edit(meldung, art);
                         case "W1": return new DXW1Edit(meldung, art);
+                        case "A1": return new DXA1Edit(meldung, art);
                         case "B1": return new DXB1Edit(meldung, art);
                         case "LX": return new DXLXEdit(meldung, art);
                         case "LY": return new DXLYEdit(meldung, art);
@@ -313,6 +323,13 @@ namespace Torvoza.Client
                 Dienstgeber d = dg;
                 mnuDienstgeber.DropDownItems.Add(d.DGNA + " (" + d.Art + ")", null, (s, e) => ShowForm(new DienstgeberEdit(d, d.Art)));
             }
+        }
+
+        private void SelectDienstnehmer(string projekt)
+        {
+            var dlg = new DnSelect(projekt, 0, 0, false);
+            if (dlg.ShowDialog(this) == DialogResult.OK && dlg.SelectedDn != null)
+                ShowForm(new DienstnehmerEdit(dlg.SelectedDn, projekt));
         }
 
         #endregion

@@ -55,6 +55,54 @@ namespace Torvoza.Tests
             Assert.Equal("37", Common.Config.GetString("Shared", "DbVersion", ""));
         }
 
+        private static void NeueDienstgeber()
+        {
+            foreach (string projekt in new[] { "DM", "DB" })
+            {
+                Dienstgeber dg = new Dienstgeber { Art = projekt, DGNA = "Muster " + projekt };
+                dg.Save();
+                new DgVstr(dg.DienstgeberId, "", projekt == "DM" ? "05" : "07", "123456789", "").Save();
+            }
+        }
+
+        private static ToolStripMenuItem[] SubItems(ToolStripItem item)
+        {
+            return ((ToolStripMenuItem)item).DropDownItems.OfType<ToolStripMenuItem>().ToArray();
+        }
+
+        [Fact]
+        public void NewReportOfEachBestandOpensItsForm()
+        {
+            TestDb.Create();
+            NeueDienstgeber();
+
+            Ui.Run(() =>
+            {
+                MainForm main = new MainForm();
+                main.Show();
+                ToolStripItem neu = main.MainMenuStrip.Items.Cast<ToolStripItem>().Single(i => i.Text == "&Neue Meldung");
+                // each Bestand opens one form; the Lohnzettel and Mitteilungen (LF) one for each Satzart
+                var satzarten = SubItems(neu).SelectMany(SubItems).SelectMany(b => SubItems(b).Take(b.Text.StartsWith("LF") ? 6 : 1));
+                var opened = new System.Collections.Generic.List<string>();
+                foreach (ToolStripMenuItem satzart in satzarten)
+                {
+                    int before = Application.OpenForms.Count;
+                    satzart.PerformClick();
+                    Application.DoEvents();
+
+                    Assert.True(Application.OpenForms.Count == before + 1, satzart.Text + ": keine Maske geöffnet");
+                    Form form = Application.OpenForms[before];
+                    string sart = satzart.Text.Substring(0, 2);
+                    Assert.True(new[] { DMCodes.SART[sart], DBCodes.SART[sart] }.Any(c => c != null && form.Text.StartsWith(c.LongDescription)),
+                                satzart.Text + ": " + form.Text);
+                    opened.Add(form.GetType().Name);
+                    form.Dispose();
+                }
+                main.Close();
+                Assert.Equal(35, opened.Distinct().Count());
+            });
+        }
+
         /// <summary>
         /// The titles of the windows on the X display (the test runs under Xvfb).
         /// </summary>
