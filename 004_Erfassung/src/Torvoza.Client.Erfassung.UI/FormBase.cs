@@ -227,6 +227,45 @@ namespace Torvoza.Client.Erfassung.UI
 			PerformLayout();
 		}
 
+		/// <summary>
+		/// Schließen prüft die Felder nicht (gespeichert wird nur nach Verify): Mono prüft beim Schließen
+		/// sonst jedes Feld und ließe ein unvollständig ausgefülltes Fenster nicht schließen.
+		/// </summary>
+		protected override void WndProc(ref Message m)
+		{
+			const int WM_CLOSE = 0x0010;
+			if (m.Msg != WM_CLOSE)
+			{
+				base.WndProc(ref m);
+				return;
+			}
+
+			List<Control> geprueft = new List<Control>();
+			PruefungAus(Controls, geprueft);
+			try
+			{
+				base.WndProc(ref m);
+			}
+			finally
+			{
+				foreach (Control c in geprueft)
+					c.CausesValidation = true;
+			}
+		}
+
+		private static void PruefungAus(Control.ControlCollection controls, List<Control> geprueft)
+		{
+			foreach (Control c in controls)
+			{
+				if (c.CausesValidation)
+				{
+					c.CausesValidation = false;
+					geprueft.Add(c);
+				}
+				PruefungAus(c.Controls, geprueft);
+			}
+		}
+
 		#endregion
 
 		#region Properties
