@@ -82,6 +82,9 @@ namespace Torvoza.Client.Core
 		NotTransferred,
 		OK,
 		TransferError,
-		ContentError
+		ContentError,
+		Sent = OK,
+		Error = TransferError,
+		Failed = TransferError
 	}
 }
