@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Text;
-using Torvoza.Client.Core.Base.BLL;
 
 
 namespace Torvoza.Client.Transfer
