@@ -149,6 +149,7 @@ namespace Torvoza.Client.TorvozaBatch
                 if (CheckParameter("c", arg))       // Standard-Log löschen
                 {
                     validCmd = true;
+                    Logger.SetLogfile(Common.DatabasePath + Common.DirSeparator + "Torvoza.log");
                     Logger.DeleteLogFile();
                 }
                 if (CheckParameter("l", arg))       // zusätzl. Log
@@ -309,7 +310,7 @@ namespace Torvoza.Client.TorvozaBatch
         {
             var result = new List<string>();
 
-            int lp = pattern.LastIndexOf('\\') + 1;
+            int lp = pattern.LastIndexOfAny(new[] { '\\', '/' }) + 1;
             string baseDir = lp > 0 ? pattern.Substring(0, lp) : Directory.GetCurrentDirectory();
             string searchPattern = lp > 0 ? pattern.Substring(lp, pattern.Length - lp) : pattern;
 

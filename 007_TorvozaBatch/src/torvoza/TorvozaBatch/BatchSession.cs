@@ -308,7 +308,7 @@ namespace Torvoza.Client.TorvozaBatch
                 _errorCode = 10;
             }
 
-            string spFileName = tf.Filename;
+            string spFileName = Path.GetFileName(tf.Filename);
             var spFilePath = _client.ReceiveDirectory + Common.DirSeparator + spFileName;
 
             if (File.Exists(spFilePath))
