@@ -1,6 +1,8 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Security.Cryptography.X509Certificates;
@@ -19,6 +21,7 @@ namespace Torvoza.Tests
 
         private readonly Process _process;
         public readonly int Port;
+        public readonly int HttpPort;
         public readonly string Upload;
         public readonly string Outbox;
 
@@ -27,11 +30,12 @@ namespace Torvoza.Tests
         public TransferStandIn()
         {
             Port = FreePort();
+            HttpPort = FreePort();
             Upload = Path.Combine(_folder, "upload");
             Outbox = Path.Combine(_folder, "outbox");
             Directory.CreateDirectory(Outbox);
             var psi = new ProcessStartInfo("/usr/bin/python3",
-                $"\"{RepoFile("stubs/ftps-server/ftps_server.py")}\" --port {Port} --user {Serial} --password {Password} --upload \"{Upload}\" --outbox \"{Outbox}\"")
+                $"\"{RepoFile("stubs/ftps-server/ftps_server.py")}\" --port {Port} --http-port {HttpPort} --user {Serial} --password {Password} --upload \"{Upload}\" --outbox \"{Outbox}\" --cert-dir \"{Path.Combine(_folder, "cert")}\"")
             {
                 UseShellExecute = false,
                 RedirectStandardOutput = true,
@@ -61,7 +65,12 @@ namespace Torvoza.Tests
         /// <summary>A database made by the program's code, with what a registered customer's holds, pointed at this stand-in.</summary>
         public string CreateCustomerDb(string password = null)
         {
-            return CreateCustomerDb(Port, password);
+            string folder = CreateCustomerDb(Port, password);
+            Common.Config.SetValue("Transfer", "HttpUrl", $"https://127.0.0.1:{HttpPort}/transfer");
+            Common.Config.SetValue("Transfer", "HttpProxyType", 0);
+            Common.Config.SetValue("Transfer", "WsUrl", $"https://127.0.0.1:{HttpPort}/ws/transfer/v4/TransferService");
+            Common.Config.Save();
+            return folder;
         }
 
         public static string CreateCustomerDb(int port, string password = null)
@@ -102,6 +111,66 @@ namespace Torvoza.Tests
 
     public class TransferTests
     {
+        [Theory]
+        [InlineData("Http")]
+        [InlineData("Ws")]
+        public void SendAndReceive_OverHttps(string protocol)
+        {
+            using (var server = new TransferStandIn())
+            {
+                string folder = server.CreateCustomerDb();
+                Common.Config.SetValue("Transfer", "Protocol", protocol);
+                Utility.CheckDirectories();
+                string a = Path.Combine(folder, "a.txt"), b = Path.Combine(folder, "b.txt");
+                File.WriteAllText(a, "Datei A");
+                File.WriteAllText(b, "Datei B");
+                File.WriteAllText(Path.Combine(server.Outbox, "meldbest"), "Meldebestaetigung");
+                var client = new TransferClient(folder);
+                var states = new List<State>();
+                client.StateChanged += states.Add;
+
+                TransferFileCollection received = client.DoTransfer(new[] { a, b });
+
+                Assert.Equal(0, client.ErrorCode);
+                Assert.Equal("Datei A", File.ReadAllText(Path.Combine(server.Upload, "a.txt")));
+                Assert.Equal("Datei B", File.ReadAllText(Path.Combine(server.Upload, "b.txt")));
+                Assert.Equal(FileStatus.Sent, Assert.Single(received.Cast<TransferFile>()).Status);
+                Assert.Equal("Meldebestaetigung", File.ReadAllText(Path.Combine(client.ReceiveDirectory, "meldbest")));
+                Assert.Equal(new[] { State.Connecting, State.Connected, State.LoggingIn, State.LoggedIn, State.StartSend, State.EndSend,
+                    State.StartReceive, State.EndReceive, State.LoggingOff, State.LoggedOff, State.Disconnecting, State.Disconnected }, states.ToArray());
+            }
+        }
+
+        [Theory]
+        [InlineData("Http")]
+        [InlineData("Ws")]
+        public void WrongPassword_OverHttps_LoginError(string protocol)
+        {
+            using (var server = new TransferStandIn())
+            {
+                string folder = server.CreateCustomerDb(password: "falsch");
+                Common.Config.SetValue("Transfer", "Protocol", protocol);
+                var client = new TransferClient(folder);
+                var errors = new List<string>();
+                client.Error += errors.Add;
+
+                Assert.Null(client.DoTransfer(null));
+
+                Assert.Equal(7, client.ErrorCode);
+                Assert.Contains(errors, e => e.StartsWith("Fehler bei der Anmeldung") && e.Contains("Anmeldung fehlgeschlagen"));
+            }
+        }
+
+        [Fact]
+        public void UnknownProtocol_NotSupported()
+        {
+            string folder = TestDb.Create();
+            Common.Config.SetValue("Transfer", "Protocol", "Smtp");
+            var client = new TransferClient(folder);
+            var ex = Assert.Throws<NotSupportedException>(() => client.DoTransfer(null));
+            Assert.Equal("Ungültiges Transfermodul: Smtp", ex.Message);
+        }
+
         [Fact]
         public void Signature_GetsSignedFileFromCardSoftware()
         {
