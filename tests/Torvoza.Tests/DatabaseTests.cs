@@ -5,6 +5,7 @@ using System.Linq;
 using System.Reflection;
 using Torvoza.Client;
 using Torvoza.Client.Core;
+using VistaDB.Provider;
 using Xunit;
 
 namespace Torvoza.Tests
@@ -29,7 +30,7 @@ namespace Torvoza.Tests
             Assert.DoesNotMatch("(?i)error", log);
             Assert.Contains("UPDATE [Setting] SET Value = '" + Common.CURRENT_DB_VERSION + "' WHERE [Module] = 'Shared' AND [Name] = 'DbVersion' -> Ok", log);
             Assert.Equal(0, DbUpdater.CheckForDbUpdate());
-            Assert.Equal(1, Setting.LoadByQuery("[Module] = 'Shared' AND [Name] = 'DbVersion'", "[SettingId]").Count);
+            Assert.Single(Setting.LoadByQuery("[Module] = 'Shared' AND [Name] = 'DbVersion'", "[SettingId]"));
         }
 
         // Every data class reads its row by position (SELECT * and GetXxx(n)): a row written with a distinct value
@@ -47,6 +48,7 @@ namespace Torvoza.Tests
                 string key = type.GetProperty("Id") != null ? "Id" : type.Name + "Id";
                 List<PropertyInfo> props = type.GetProperties(BindingFlags.Public | BindingFlags.Instance)
                     .Where(p => p.CanRead && p.GetSetMethod() != null && p.GetIndexParameters().Length == 0 && p.Name != key && Sample(p.PropertyType, 1) != null)
+                    .Where(p => HasColumn(type.Name, p.Name))
                     .ToList();
                 try
                 {
@@ -84,7 +86,7 @@ namespace Torvoza.Tests
 
             Assert.Equal("127.0.0.1", Common.Config.GetString("Transfer", "FtpsHostname", ""));
             Assert.Equal("Ftps", Common.Config.GetString("Transfer", "Protocol", ""));
-            Assert.Equal(1, Setting.LoadByQuery("[Module] = 'Transfer' AND [Name] = 'Protocol'", "[SettingId]").Count);
+            Assert.Single(Setting.LoadByQuery("[Module] = 'Transfer' AND [Name] = 'Protocol'", "[SettingId]"));
         }
 
         [Fact]
@@ -125,6 +127,25 @@ namespace Torvoza.Tests
                 .Where(t => t.IsClass && !t.IsAbstract && t.GetConstructor(Type.EmptyTypes) != null
                     && t.GetMethod("Save", Type.EmptyTypes) != null
                     && t.GetMethod("Load", BindingFlags.Public | BindingFlags.Static, null, new[] { typeof(int) }, null)?.ReturnType == t);
+        }
+
+        // as the updater's CheckDbField: a property with no column of its name is not stored
+        private static bool HasColumn(string table, string column)
+        {
+            using (VistaDBConnection conn = new VistaDBConnection())
+            {
+                conn.ConnectionString = Common.GetDbConnectionString();
+                conn.Open();
+                try
+                {
+                    new VistaDBCommand("SELECT COUNT([" + column + "]) FROM [" + table + "]", conn).ExecuteScalar();
+                    return true;
+                }
+                catch
+                {
+                    return false;
+                }
+            }
         }
 
         private static object Sample(Type type, int i)
