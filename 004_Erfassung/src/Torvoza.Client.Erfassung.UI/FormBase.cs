@@ -48,7 +48,6 @@ namespace Torvoza.Client.Erfassung.UI
 		private PictureBox picErrors;
 		private Label lblErrors;
 		private ListBox lstErrors;
-		private ErrorProvider errorProvider;
 
 		/// <summary>Wird ausgelöst, wenn im Kopf ein anderer Dienstgeber gewählt wird</summary>
 		public event EventHandler DienstgeberChanged;
@@ -100,7 +99,6 @@ namespace Torvoza.Client.Erfassung.UI
 			picErrors = new PictureBox();
 			lblErrors = new Label();
 			lstErrors = new ListBox();
-			errorProvider = new ErrorProvider();
 
 			tsForm.SuspendLayout();
 			pnlForm.SuspendLayout();
@@ -209,9 +207,6 @@ namespace Torvoza.Client.Erfassung.UI
 			lstErrors.Name = "lstErrors";
 			lstErrors.Size = new Size(570, 60);
 			lstErrors.TabStop = false;
-
-			errorProvider.BlinkStyle = ErrorBlinkStyle.NeverBlink;
-			errorProvider.ContainerControl = this;
 
 			Controls.Add(pnlForm);
 			Controls.Add(tsForm);
@@ -350,9 +345,6 @@ namespace Torvoza.Client.Erfassung.UI
 
 		private void tsbSave_Click(object sender, EventArgs e)
 		{
-			if (!Validate())
-				return;
-
 			ClearErrors(Controls);
 			if (!Verify())
 				return;
@@ -715,7 +707,6 @@ namespace Torvoza.Client.Erfassung.UI
 			if (!_markiert.ContainsKey(c))
 				_markiert.Add(c, c.BackColor);
 			c.BackColor = Color.LightSalmon;
-			errorProvider.SetError(c, message);
 		}
 
 		/// <summary>Merkt einen Fehler vor, markiert das Feld und zählt den Fehler</summary>
@@ -758,7 +749,6 @@ namespace Torvoza.Client.Erfassung.UI
 				if (_markiert.TryGetValue(c, out farbe))
 				{
 					c.BackColor = farbe;
-					errorProvider.SetError(c, "");
 					_markiert.Remove(c);
 				}
 				ClearErrors(c.Controls);
