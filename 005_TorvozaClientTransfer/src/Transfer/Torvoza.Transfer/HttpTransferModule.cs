@@ -9,45 +9,61 @@ namespace Torvoza.Client.Transfer
 {
     /// <summary>
     /// Übertragung über HTTPS: Anmeldung (Sitzungs-Cookie), Upload und Download einzelner Dateien.
+    /// Ablauf, Zustände und Meldungen gelten auch für den Webservice (WsTransferModule), der nur
+    /// das Format von Anmeldung, Upload, Download und Abmeldung überschreibt.
     /// </summary>
     public class HttpTransferModule : TransferModuleBase
     {
-        private const string LOGMOD = "HttpTransferModule";
+        private readonly string _prefix;    // Präfix der Einstellungen: Http bzw. Ws
+        private readonly string _logMod;
 
-        private string _url;
+        protected string _url;
         private IWebProxy _proxy;
         private CookieContainer _cookies;
-        private TransferFile _currentTransferFile;
+        protected TransferFile _currentTransferFile;
 
         public HttpTransferModule(string serialNo, string receiveDirectory)
+            : this(serialNo, receiveDirectory, "Http")
+        {
+        }
+
+        protected HttpTransferModule(string serialNo, string receiveDirectory, string prefix)
             : base(serialNo, receiveDirectory)
         {
-            Logger.Log(LOGMOD, LogLevel.Debug, "created");
+            _prefix = prefix;
+            _logMod = prefix + "TransferModule";
+            Logger.Log(_logMod, LogLevel.Debug, "created");
         }
 
         public override void Configure()
         {
-            Logger.Log(LOGMOD, LogLevel.Debug, "Configure");
-            _url = Common.Config.GetString("Transfer", "HttpUrl", "https://online.example/transfer").TrimEnd('/');
+            Configure("https://online.example/transfer", 1);
+            _url = _url.TrimEnd('/');
+        }
 
-            // 0 = kein Proxy, 1 = Systemeinstellung, 2 = Proxy aus HttpProxyHost/HttpProxyPort
-            int proxyType = Common.Config.GetInt("Transfer", "HttpProxyType", 1);
+        protected void Configure(string defaultUrl, int defaultProxyType)
+        {
+            Logger.Log(_logMod, LogLevel.Debug, "Configure");
+            _url = Common.Config.GetString("Transfer", _prefix + "Url", defaultUrl);
+
+            // 0 = kein Proxy, 1 = Systemeinstellung, 2 = Proxy aus <Präfix>ProxyHost/<Präfix>ProxyPort
+            int proxyType = Common.Config.GetInt("Transfer", _prefix + "ProxyType", defaultProxyType);
             if (proxyType == 2)
             {
-                string proxyHost = Common.Config.GetString("Transfer", "HttpProxyHost", "");
-                int proxyPort = Common.Config.GetInt("Transfer", "HttpProxyPort", 0);
-                string proxyUsername = Common.Config.GetString("Transfer", "HttpProxyUsername", "");
-                Logger.Log(LOGMOD, LogLevel.Debug, String.Format("proxy settings: {0}:{1}", proxyHost, proxyPort));
+                string proxyHost = Common.Config.GetString("Transfer", _prefix + "ProxyHost", "");
+                int proxyPort = Common.Config.GetInt("Transfer", _prefix + "ProxyPort", 0);
+                string proxyUsername = Common.Config.GetString("Transfer", _prefix + "ProxyUsername", "");
+                Logger.Log(_logMod, LogLevel.Debug, String.Format("proxy settings: {0}:{1}", proxyHost, proxyPort));
                 WebProxy proxy = new WebProxy(proxyHost, proxyPort);
                 if (proxyUsername.Length > 0)
                 {
-                    proxy.Credentials = new NetworkCredential(proxyUsername, Common.GetProxyPw(Common.Config.GetString("Transfer", "HttpProxyCred", "")));
+                    proxy.Credentials = new NetworkCredential(proxyUsername, Common.GetProxyPw(Common.Config.GetString("Transfer", _prefix + "ProxyCred", "")));
                 }
                 _proxy = proxy;
             }
             else
             {
-                Logger.Log(LOGMOD, LogLevel.Debug, proxyType == 1 ? "System proxy" : "No proxy");
+                Logger.Log(_logMod, LogLevel.Debug, proxyType == 1 ? "System proxy" : "No proxy");
                 _proxy = proxyType == 1 ? WebRequest.DefaultWebProxy : null;
             }
 
@@ -56,7 +72,7 @@ namespace Torvoza.Client.Transfer
 
         public override bool Connect()
         {
-            Logger.Log(LOGMOD, LogLevel.Debug, "Verbinden");
+            Logger.Log(_logMod, LogLevel.Debug, "Verbinden");
 
             // aufwecken
             if (Torvoza.Client.Core.Common.IsWindows)
@@ -65,10 +81,9 @@ namespace Torvoza.Client.Transfer
             }
 
             SetState(State.Connecting);
-            _cookies = new CookieContainer();
             try
             {
-                Request("GET", "", null, null);
+                Open();
             }
             catch (Exception ex)
             {
@@ -83,7 +98,7 @@ namespace Torvoza.Client.Transfer
 
         public override bool Login()
         {
-            Logger.Log(LOGMOD, LogLevel.Debug, "Anmelden");
+            Logger.Log(_logMod, LogLevel.Debug, "Anmelden");
             SetState(State.LoggingIn);
 
             string pw = Common.Config.GetString("Shared", "Password", "");
@@ -94,8 +109,7 @@ namespace Torvoza.Client.Transfer
 
             try
             {
-                string form = "user=" + Uri.EscapeDataString(m_SerialNo) + "&password=" + Uri.EscapeDataString(pw);
-                Request("POST", "/login", new MemoryStream(Encoding.UTF8.GetBytes(form)), null, "application/x-www-form-urlencoded");
+                SendLogin(pw);
             }
             catch (Exception ex)
             {
@@ -110,15 +124,15 @@ namespace Torvoza.Client.Transfer
 
         public override void Logout()
         {
-            Logger.Log(LOGMOD, LogLevel.Debug, "Abmelden");
+            Logger.Log(_logMod, LogLevel.Debug, "Abmelden");
             SetState(State.LoggingOff);
             try
             {
-                Request("POST", "/logout", new MemoryStream(), null);
+                SendLogout();
             }
             catch (Exception ex)
             {
-                Logger.LogException(LOGMOD, "Logout error", ex);
+                Logger.LogException(_logMod, "Logout error", ex);
                 OnError("Fehler bei der Abmeldung: " + ex.Message);
             }
             SetState(State.LoggedOff);
@@ -126,7 +140,7 @@ namespace Torvoza.Client.Transfer
 
         public override void Disconnect()
         {
-            Logger.Log(LOGMOD, LogLevel.Debug, "Verbindung trennen");
+            Logger.Log(_logMod, LogLevel.Debug, "Verbindung trennen");
             SetState(State.Disconnecting);
             _cookies = null;
             SetState(State.Disconnected);
@@ -139,14 +153,14 @@ namespace Torvoza.Client.Transfer
 
         public override void SendFiles(TransferFileCollection fileList)
         {
-            Logger.Log(LOGMOD, LogLevel.Debug, "SendFiles");
+            Logger.Log(_logMod, LogLevel.Debug, "SendFiles");
             SetState(State.StartSend);
 
             DoCompress(fileList, _useCompression);
 
             foreach (TransferFile tf in fileList)
             {
-                Logger.Log(LOGMOD, LogLevel.Debug, "Sende " + tf.Filename);
+                Logger.Log(_logMod, LogLevel.Debug, "Sende " + tf.Filename);
                 _currentTransferFile = tf;
                 OnFileStart(_currentTransferFile);
 
@@ -155,13 +169,13 @@ namespace Torvoza.Client.Transfer
                     tf.DateTimeTransferred = DateTime.Now;
                     using (FileStream source = File.OpenRead(tf.Filename))
                     {
-                        Request("POST", "/upload?name=" + Uri.EscapeDataString(Path.GetFileName(tf.Filename)), source, null);
+                        Upload(Path.GetFileName(tf.Filename), source);
                     }
                     tf.Status = FileStatus.Sent;
                 }
                 catch (Exception ex)
                 {
-                    Logger.LogException(LOGMOD, "Send file error", ex);
+                    Logger.LogException(_logMod, "Send file error", ex);
                     OnError("Fehler beim Senden: " + ex.Message);
                     tf.Status = FileStatus.Error;
                     SetState(State.SendError);
@@ -178,16 +192,16 @@ namespace Torvoza.Client.Transfer
 
         public override TransferFileCollection ReceiveFiles()
         {
-            Logger.Log(LOGMOD, LogLevel.Debug, "ReceiveFiles");
+            Logger.Log(_logMod, LogLevel.Debug, "ReceiveFiles");
 
             // torvoza.eot senden
             try
             {
-                Request("POST", "/upload?name=torvoza.eot", new MemoryStream(new byte[] { 0x45, 0x6e, 0x64, 0x65 }), null);
+                Upload("torvoza.eot", new MemoryStream(new byte[] { 0x45, 0x6e, 0x64, 0x65 }));
             }
             catch (Exception ex)
             {
-                Logger.LogException(LOGMOD, "Send torvoza.eot error", ex);
+                Logger.LogException(_logMod, "Send torvoza.eot error", ex);
                 OnError("Fehler beim Senden von torvoza.eot: " + ex.Message);
                 return null;
             }
@@ -198,18 +212,18 @@ namespace Torvoza.Client.Transfer
             MemoryStream retStream = new MemoryStream();
             try
             {
-                Request("GET", "/download?name=torvoza.ret", null, retStream);
+                Download("torvoza.ret", retStream);
             }
             catch (Exception ex)
             {
-                Logger.LogException(LOGMOD, "Rcv torvoza.ret error", ex);
+                Logger.LogException(_logMod, "Rcv torvoza.ret error", ex);
                 OnError("Fehler beim Empfangen von torvoza.ret: " + ex.Message);
                 return null;
             }
 
             string files = Encoding.Default.GetString(retStream.ToArray());
 
-            Logger.Log(LOGMOD, LogLevel.Debug, "Analyze torvoza.ret");
+            Logger.Log(_logMod, LogLevel.Debug, "Analyze torvoza.ret");
 
             // torvoza.ret analysieren
             if (files.LastIndexOf('\r') > 0)
@@ -227,14 +241,14 @@ namespace Torvoza.Client.Transfer
                 OnGotFilesToReceive(filenames);
                 foreach (string file in filenames)
                 {
-                    Logger.Log(LOGMOD, LogLevel.Debug, "Got File " + file);
+                    Logger.Log(_logMod, LogLevel.Debug, "Got File " + file);
                     FileList.Add(new TransferFile(file, TransferDirection.Receive));
                 }
             }
 
             foreach (TransferFile tf in FileList)
             {
-                Logger.Log(LOGMOD, LogLevel.Debug, "Empfange " + tf.Filename);
+                Logger.Log(_logMod, LogLevel.Debug, "Empfange " + tf.Filename);
                 _currentTransferFile = tf;
                 OnFileStart(_currentTransferFile);
 
@@ -245,14 +259,14 @@ namespace Torvoza.Client.Transfer
                     tf.DateTimeTransferred = DateTime.Now;
                     using (FileStream target = File.Create(downloadFile))
                     {
-                        Request("GET", "/download?name=" + Uri.EscapeDataString(tf.Filename), null, target);
+                        Download(tf.Filename, target);
                     }
                     tf.Filesize = Common.GetFileSize(downloadFile);
                     tf.Status = FileStatus.Sent;
                 }
                 catch (Exception ex)
                 {
-                    Logger.LogException(LOGMOD, "Receive file error", ex);
+                    Logger.LogException(_logMod, "Receive file error", ex);
 
                     OnError("Fehler beim Empfangen: " + ex.Message);
                     try
@@ -274,16 +288,49 @@ namespace Torvoza.Client.Transfer
             return FileList;
         }
 
+        protected virtual void Open()
+        {
+            _cookies = new CookieContainer();
+            Request("GET", "", null, null);
+        }
+
+        protected virtual void SendLogin(string pw)
+        {
+            string form = "user=" + Uri.EscapeDataString(m_SerialNo) + "&password=" + Uri.EscapeDataString(pw);
+            Request("POST", "/login", new MemoryStream(Encoding.UTF8.GetBytes(form)), null, "application/x-www-form-urlencoded");
+        }
+
+        protected virtual void SendLogout()
+        {
+            Request("POST", "/logout", new MemoryStream(), null);
+        }
+
+        protected virtual void Upload(string name, Stream source)
+        {
+            Request("POST", "/upload?name=" + Uri.EscapeDataString(name), source, null);
+        }
+
+        protected virtual void Download(string name, Stream target)
+        {
+            Request("GET", "/download?name=" + Uri.EscapeDataString(name), null, target);
+        }
+
+        protected HttpWebRequest CreateRequest(string method, string url)
+        {
+            HttpWebRequest request = (HttpWebRequest)WebRequest.Create(url);
+            request.Method = method;
+            request.Proxy = _proxy;
+            request.CookieContainer = _cookies;
+            request.UserAgent = "TORVOZA Client";
+            return request;
+        }
+
         /// <summary>
         /// HTTP-Anfrage an _url + path; sendet upload (falls angegeben) und schreibt die Antwort nach download.
         /// </summary>
         private void Request(string method, string path, Stream upload, Stream download, string contentType = "application/octet-stream")
         {
-            HttpWebRequest request = (HttpWebRequest)WebRequest.Create(_url + path);
-            request.Method = method;
-            request.Proxy = _proxy;
-            request.CookieContainer = _cookies;
-            request.UserAgent = "TORVOZA Client";
+            HttpWebRequest request = CreateRequest(method, _url + path);
             if (upload != null)
             {
                 request.ContentType = contentType;
