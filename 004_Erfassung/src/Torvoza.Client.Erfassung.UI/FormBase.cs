@@ -48,7 +48,6 @@ namespace Torvoza.Client.Erfassung.UI
 		private PictureBox picErrors;
 		private Label lblErrors;
 		private ListBox lstErrors;
-		private ErrorProvider errorProvider;
 
 		/// <summary>Wird ausgelöst, wenn im Kopf ein anderer Dienstgeber gewählt wird</summary>
 		public event EventHandler DienstgeberChanged;
@@ -100,7 +99,6 @@ namespace Torvoza.Client.Erfassung.UI
 			picErrors = new PictureBox();
 			lblErrors = new Label();
 			lstErrors = new ListBox();
-			errorProvider = new ErrorProvider();
 
 			tsForm.SuspendLayout();
 			pnlForm.SuspendLayout();
@@ -210,9 +208,6 @@ namespace Torvoza.Client.Erfassung.UI
 			lstErrors.Size = new Size(570, 60);
 			lstErrors.TabStop = false;
 
-			errorProvider.BlinkStyle = ErrorBlinkStyle.NeverBlink;
-			errorProvider.ContainerControl = this;
-
 			Controls.Add(pnlForm);
 			Controls.Add(tsForm);
 
@@ -225,6 +220,45 @@ namespace Torvoza.Client.Erfassung.UI
 			pnlForm.ResumeLayout(false);
 			ResumeLayout(false);
 			PerformLayout();
+		}
+
+		/// <summary>
+		/// Schließen prüft die Felder nicht (gespeichert wird nur nach Verify): Mono prüft beim Schließen
+		/// sonst jedes Feld und ließe ein unvollständig ausgefülltes Fenster nicht schließen.
+		/// </summary>
+		protected override void WndProc(ref Message m)
+		{
+			const int WM_CLOSE = 0x0010;
+			if (m.Msg != WM_CLOSE)
+			{
+				base.WndProc(ref m);
+				return;
+			}
+
+			List<Control> geprueft = new List<Control>();
+			PruefungAus(Controls, geprueft);
+			try
+			{
+				base.WndProc(ref m);
+			}
+			finally
+			{
+				foreach (Control c in geprueft)
+					c.CausesValidation = true;
+			}
+		}
+
+		private static void PruefungAus(Control.ControlCollection controls, List<Control> geprueft)
+		{
+			foreach (Control c in controls)
+			{
+				if (c.CausesValidation)
+				{
+					c.CausesValidation = false;
+					geprueft.Add(c);
+				}
+				PruefungAus(c.Controls, geprueft);
+			}
 		}
 
 		#endregion
@@ -311,9 +345,6 @@ namespace Torvoza.Client.Erfassung.UI
 
 		private void tsbSave_Click(object sender, EventArgs e)
 		{
-			if (!Validate())
-				return;
-
 			ClearErrors(Controls);
 			if (!Verify())
 				return;
@@ -676,7 +707,6 @@ namespace Torvoza.Client.Erfassung.UI
 			if (!_markiert.ContainsKey(c))
 				_markiert.Add(c, c.BackColor);
 			c.BackColor = Color.LightSalmon;
-			errorProvider.SetError(c, message);
 		}
 
 		/// <summary>Merkt einen Fehler vor, markiert das Feld und zählt den Fehler</summary>
@@ -719,7 +749,6 @@ namespace Torvoza.Client.Erfassung.UI
 				if (_markiert.TryGetValue(c, out farbe))
 				{
 					c.BackColor = farbe;
-					errorProvider.SetError(c, "");
 					_markiert.Remove(c);
 				}
 				ClearErrors(c.Controls);
