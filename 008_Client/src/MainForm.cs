@@ -63,6 +63,9 @@ namespace Torvoza.Client
             new[] { "DB", "LF", "Lohnzettel Finanz und Mitteilungen", "L1 W1 A1 B1 LX" },
         };
 
+        // Anzeige des Status (Meldung.MeldungStatus 0 - 5)
+        private static readonly string[] StatusText = { "Neu", "In Arbeit", "Gesendet", "Datenträger", "Erledigt", "Fehler" };
+
         private readonly MenuStrip mnuMain;
         private readonly ToolStripMenuItem mnuDienstgeber;
         private readonly ToolStripMenuItem mnuMBGMCopy;
@@ -184,7 +187,7 @@ namespace Torvoza.Client
                 Dienstgeber dg = dgs[m.DienstgeberId.ToString()];
 
                 var item = new ListViewItem(new[] { art, sart == null ? "" : sart.LongDescription, m.Bezeichnung, m.REFN,
-                                                    dg == null ? "" : dg.DGNA, m.Status.ToString(), m.Anlegedatum.ToString("dd.MM.yyyy") });
+                                                    dg == null ? "" : dg.DGNA, StatusText[(int)m.Status], m.Anlegedatum.ToString("dd.MM.yyyy") });
                 item.Tag = m.MeldungId;
                 lvMeldungen.Items.Add(item);
             }

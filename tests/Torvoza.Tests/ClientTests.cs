@@ -103,6 +103,95 @@ namespace Torvoza.Tests
             });
         }
 
+        private const string GueltigeVsnr = "1237010180";
+
+        private static T Find<T>(Form form, string name) where T : Control
+        {
+            return (T)form.Controls.Find(name, true).Single();
+        }
+
+        /// <summary>A new Adressmeldung (DMAVAV) from the main window's menu, filled in and saved.</summary>
+        private static Form SaveAdressmeldung(MainForm main)
+        {
+            ToolStripItem neu = main.MainMenuStrip.Items.Cast<ToolStripItem>().Single(i => i.Text == "&Neue Meldung");
+            SubItems(neu).Single(i => i.Text.StartsWith("DM")).DropDownItems.OfType<ToolStripMenuItem>()
+                .Single(i => i.Text.StartsWith("AV")).DropDownItems[0].PerformClick();
+            Form form = Application.OpenForms.Cast<Form>().Last();
+            Application.DoEvents();
+
+            Find<TextBox>(form, "txtVSNR").Text = GueltigeVsnr;
+            Find<TextBox>(form, "txtWKFZ").Text = "D";
+            Find<TextBox>(form, "txtPLZL").Text = "80331";
+            Find<TextBox>(form, "txtWORT").Text = "München";
+            Find<TextBox>(form, "txtWSTR").Text = "Marienplatz";
+            Find<TextBox>(form, "txtWHNR").Text = "1";
+            Find<ToolStrip>(form, "tsForm").Items.Cast<ToolStripItem>().Single(i => i.Name == "tsbSave").PerformClick();
+            Application.DoEvents();
+            return form;
+        }
+
+        [Fact]
+        public void ReportSavedInItsFormAppearsInTheJournalAndOpensFromThere()
+        {
+            TestDb.Create();
+            NeueDienstgeber();
+
+            Ui.Run(() =>
+            {
+                MainForm main = new MainForm();
+                main.Show();
+                Application.DoEvents();
+                Assert.Empty(main.Journal.Items);
+
+                Form form = SaveAdressmeldung(main);
+                Assert.True(form.IsDisposed, "the form closes after saving");
+
+                ListViewItem item = main.Journal.Items.Cast<ListViewItem>().Single();
+                Assert.Equal(new[] { "DMAVAV", "Adressmeldung Versicherter", "Muster DM", "Neu", DateTime.Today.ToString("dd.MM.yyyy") },
+                             new[] { 0, 1, 4, 5, 6 }.Select(i => item.SubItems[i].Text));
+
+                // a double click opens the report in its form
+                item.Selected = true;
+                typeof(Control).GetMethod("OnDoubleClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                               .Invoke(main.Journal, new object[] { EventArgs.Empty });
+                Application.DoEvents();
+                Form opened = Application.OpenForms.Cast<Form>().Last();
+                Assert.IsType<Torvoza.Client.Erfassung.UI.DM.DMAVEdit>(opened);
+                Assert.Equal(GueltigeVsnr, Find<TextBox>(opened, "txtVSNR").Text);
+                Assert.Equal("München", Find<TextBox>(opened, "txtWORT").Text);
+                opened.Dispose();
+                main.Close();
+            });
+        }
+
+        [Fact]
+        public void DatentraegerWritesTheSavedReportAndTheCheckFindsNoProblem()
+        {
+            string folder = TestDb.Create();
+            NeueDienstgeber();
+
+            Ui.Run(() =>
+            {
+                MainForm main = new MainForm();
+                main.Show();
+                SaveAdressmeldung(main);
+
+                var dlg = new Torvoza.Client.Erfassung.UI.DatentraegerDialog("DM");
+                dlg.Show();
+                Application.DoEvents();
+                Assert.Equal(Path.Combine(folder, "senden", "eldatrns.zallevo"), dlg.DtrFile);
+
+                var dtr = new Datentraeger();
+                ArrayList problems = main.WriteDatentraeger(dtr, "DM", dlg.UVST, dlg.DtrFile);
+                Assert.Empty(problems.Cast<Torvoza.Client.ContentCheck.ContentProblem>().Select(p => p.ErrorNo + " " + p.ProblemText));
+                Assert.Equal(1, dtr.CountMeldungen);
+                string[] lines = File.ReadAllLines(dlg.DtrFile, System.Text.Encoding.GetEncoding(1252));
+                Assert.Single(lines, l => l.Contains(GueltigeVsnr) && l.Contains("München"));
+                dlg.Dispose();
+                main.Close();
+            });
+        }
+
         /// <summary>
         /// The titles of the windows on the X display (the test runs under Xvfb).
         /// </summary>
