@@ -23,12 +23,12 @@ namespace Torvoza.Client
         private static readonly string[][] Bestaende =
         {
             new[] { "DM", "VR", "Versicherungsmeldungen (M3 - S4)", "M3 M4 M6 M8 M9 S3 S4" },
-            new[] { "DM", "VM", "Versicherungsmeldungen (03 - 15)", "03 04 05 06 09 15" },
+            new[] { "DM", "VM", "Versicherungsmeldungen (03 - 17)", "03 04 05 06 08 09 13 14 15 16 17" },
             new[] { "DM", "AV", "Adressmeldung Versicherter", "AV" },
             new[] { "DM", "VS", "Versicherungsnummer-Anforderung", "VS" },
             new[] { "DM", "BN", "Beitragsnachweisung", "20 21 23 24" },
             new[] { "DM", "BG", "Lohnzettel SV", "40 42" },
-            new[] { "DM", "MA", "Mindestangaben-Anmeldung", "30 31 32" },
+            new[] { "DM", "MA", "Mindestangaben-Anmeldung", "30 31 32 33" },
             new[] { "DM", "MV", "BV-Beitrag", "90" },
             new[] { "DM", "VA", "Verminderter AV-Beitrag", "92 93" },
             new[] { "DM", "SE", "Service-Entgelt", "95" },
@@ -36,7 +36,7 @@ namespace Torvoza.Client
             new[] { "DM", "UV", "Unfallmeldung BVAEB", "U3" },
             new[] { "DM", "UM", "Unfallversicherung", "53 54 55 56 57 58" },
             new[] { "DM", "ES", "Entsendung", "E1 E2 E3 E4 E5 EA" },
-            new[] { "DM", "EF", "Zuschuss Entgeltfortzahlung", "60" },
+            new[] { "DM", "EF", "Zuschuss Entgeltfortzahlung", "60 61" },
             new[] { "DM", "AF", "Adresse der Arbeitsstätte - Freiwilligenmeldung", "47 48" },
             new[] { "DM", "AK", "Arbeits-/Entgeltbestätigung Krankengeld", "70 71" },
             new[] { "DM", "AW", "Arbeits-/Entgeltbestätigung Wochengeld", "75 76" },
@@ -82,10 +82,10 @@ namespace Torvoza.Client
 
             lvMeldungen = new ListView { Dock = DockStyle.Fill, View = View.Details, FullRowSelect = true, MultiSelect = false, HideSelection = false };
             lvMeldungen.Columns.Add("Art", 60);
-            lvMeldungen.Columns.Add("Meldungsart", 260);
-            lvMeldungen.Columns.Add("Bezeichnung", 160);
-            lvMeldungen.Columns.Add("Referenz", 90);
-            lvMeldungen.Columns.Add("Dienstgeber", 170);
+            lvMeldungen.Columns.Add("Meldungsart", 230);
+            lvMeldungen.Columns.Add("Bezeichnung", 140);
+            lvMeldungen.Columns.Add("Referenz", 150);
+            lvMeldungen.Columns.Add("Dienstgeber", 160);
             lvMeldungen.Columns.Add("Status", 90);
             lvMeldungen.Columns.Add("Datum", 80, HorizontalAlignment.Center);
             _comparer = new ListViewItemComparer(lvMeldungen, 6);
