@@ -82,9 +82,9 @@ namespace Torvoza.Client
 
             lvMeldungen = new ListView { Dock = DockStyle.Fill, View = View.Details, FullRowSelect = true, MultiSelect = false, HideSelection = false };
             lvMeldungen.Columns.Add("Art", 60);
-            lvMeldungen.Columns.Add("Meldungsart", 230);
+            lvMeldungen.Columns.Add("Meldungsart", 215);
             lvMeldungen.Columns.Add("Bezeichnung", 140);
-            lvMeldungen.Columns.Add("Referenz", 150);
+            lvMeldungen.Columns.Add("Referenz", 165);
             lvMeldungen.Columns.Add("Dienstgeber", 160);
             lvMeldungen.Columns.Add("Status", 90);
             lvMeldungen.Columns.Add("Datum", 80, HorizontalAlignment.Center);
