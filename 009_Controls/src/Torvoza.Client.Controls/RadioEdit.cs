@@ -19,7 +19,7 @@ namespace Torvoza.Client.Controls
 				_value = value ?? "";
 				RadioEditGroup group = Parent as RadioEditGroup;
 				if (group != null)
-					group.ApplySelectedValue();
+					group.ApplyValueOf(this);
 			}
 		}
 	}

@@ -36,8 +36,26 @@ namespace Torvoza.Client.Controls
 			}
 		}
 
+		/// <summary>
+		/// Ein Feld bekommt seinen Value (im Designer nach Checked und nach dem SelectedValue der Gruppe):
+		/// ist es gewählt, ist sein Value die Wahl; eine Änderung wird dabei nicht gemeldet
+		/// </summary>
+		internal void ApplyValueOf(RadioEdit rb)
+		{
+			if (rb.Checked)
+				_selectedValue = rb.Value.Trim();
+			WaehleFeld();
+			_gemeldet = SelectedValue;
+		}
+
 		/// <summary>Wählt das Feld, dessen Value dem gesetzten SelectedValue entspricht</summary>
 		internal void ApplySelectedValue()
+		{
+			WaehleFeld();
+			MeldeAenderung();
+		}
+
+		private void WaehleFeld()
 		{
 			_setting = true;
 			try
@@ -53,7 +71,6 @@ namespace Torvoza.Client.Controls
 			{
 				_setting = false;
 			}
-			MeldeAenderung();
 		}
 
 		protected override void OnControlAdded(ControlEventArgs e)
