@@ -577,7 +577,6 @@ namespace Torvoza.Client.Erfassung.UI
             this.btnWizard.TabIndex = 12;
             this.btnWizard.Text = "   Dienstnehmervorlage...";
             this.btnWizard.UseVisualStyleBackColor = true;
-            this.btnWizard.Visible = false;
             this.btnWizard.Click += new System.EventHandler(this.btnWizard_Click);
             // 
             // cboBSGR
