@@ -375,7 +375,7 @@ namespace Torvoza.Client.Erfassung.UI.DX
             this.lblREFU.Name = "lblREFU";
             this.lblREFU.Size = new System.Drawing.Size(160, 15);
             this.lblREFU.TabIndex = 10;
-            this.lblREFU.Text = "Referenz ursprüngl. Meldung";
+            this.lblREFU.Text = "Ursprüngliche Meldung";
             // 
             // txtREFU
             // 

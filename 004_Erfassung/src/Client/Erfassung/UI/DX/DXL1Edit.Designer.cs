@@ -713,7 +713,7 @@ namespace Torvoza.Client.Erfassung.UI.DX
             this.grpLFArten.Controls.Add(this.rbgLF);
             this.grpLFArten.Location = new System.Drawing.Point(10, 5);
             this.grpLFArten.Name = "grpLFArten";
-            this.grpLFArten.Size = new System.Drawing.Size(290, 50);
+            this.grpLFArten.Size = new System.Drawing.Size(330, 50);
             this.grpLFArten.Text = "Lohnzettel Finanz";
             this.grpLFArten.TabIndex = 0;
             // 
@@ -725,7 +725,7 @@ namespace Torvoza.Client.Erfassung.UI.DX
             this.rbgLF.Controls.Add(this.rbLF0);
             this.rbgLF.Location = new System.Drawing.Point(6, 20);
             this.rbgLF.Name = "rbgLF";
-            this.rbgLF.Size = new System.Drawing.Size(278, 23);
+            this.rbgLF.Size = new System.Drawing.Size(318, 23);
             this.rbgLF.SelectedValue = "1";
             this.rbgLF.TabIndex = 0;
             // 
@@ -743,10 +743,10 @@ namespace Torvoza.Client.Erfassung.UI.DX
             // 
             // rbLF1
             // 
-            this.rbLF1.Location = new System.Drawing.Point(60, 2);
+            this.rbLF1.Location = new System.Drawing.Point(62, 2);
             this.rbLF1.Margin = new System.Windows.Forms.Padding(1);
             this.rbLF1.Name = "rbLF1";
-            this.rbLF1.Size = new System.Drawing.Size(70, 19);
+            this.rbLF1.Size = new System.Drawing.Size(78, 19);
             this.rbLF1.Text = "Meldung";
             this.rbLF1.UseVisualStyleBackColor = true;
             this.rbLF1.Value = "1";
@@ -756,10 +756,10 @@ namespace Torvoza.Client.Erfassung.UI.DX
             // 
             // rbLF2
             // 
-            this.rbLF2.Location = new System.Drawing.Point(130, 2);
+            this.rbLF2.Location = new System.Drawing.Point(142, 2);
             this.rbLF2.Margin = new System.Windows.Forms.Padding(1);
             this.rbLF2.Name = "rbLF2";
-            this.rbLF2.Size = new System.Drawing.Size(90, 19);
+            this.rbLF2.Size = new System.Drawing.Size(102, 19);
             this.rbLF2.Text = "Berichtigung";
             this.rbLF2.UseVisualStyleBackColor = true;
             this.rbLF2.Value = "2";
@@ -768,10 +768,10 @@ namespace Torvoza.Client.Erfassung.UI.DX
             // 
             // rbLF3
             // 
-            this.rbLF3.Location = new System.Drawing.Point(220, 2);
+            this.rbLF3.Location = new System.Drawing.Point(246, 2);
             this.rbLF3.Margin = new System.Windows.Forms.Padding(1);
             this.rbLF3.Name = "rbLF3";
-            this.rbLF3.Size = new System.Drawing.Size(60, 19);
+            this.rbLF3.Size = new System.Drawing.Size(70, 19);
             this.rbLF3.Text = "Storno";
             this.rbLF3.UseVisualStyleBackColor = true;
             this.rbLF3.Value = "3";
@@ -781,9 +781,9 @@ namespace Torvoza.Client.Erfassung.UI.DX
             // grpADArten
             // 
             this.grpADArten.Controls.Add(this.rbgAD);
-            this.grpADArten.Location = new System.Drawing.Point(310, 5);
+            this.grpADArten.Location = new System.Drawing.Point(350, 5);
             this.grpADArten.Name = "grpADArten";
-            this.grpADArten.Size = new System.Drawing.Size(290, 50);
+            this.grpADArten.Size = new System.Drawing.Size(250, 50);
             this.grpADArten.Text = "Adresse der Arbeitsstätte";
             this.grpADArten.TabIndex = 1;
             // 
@@ -794,7 +794,7 @@ namespace Torvoza.Client.Erfassung.UI.DX
             this.rbgAD.Controls.Add(this.rbAD0);
             this.rbgAD.Location = new System.Drawing.Point(6, 20);
             this.rbgAD.Name = "rbgAD";
-            this.rbgAD.Size = new System.Drawing.Size(278, 23);
+            this.rbgAD.Size = new System.Drawing.Size(238, 23);
             this.rbgAD.SelectedValue = "0";
             this.rbgAD.TabIndex = 0;
             // 
@@ -813,10 +813,10 @@ namespace Torvoza.Client.Erfassung.UI.DX
             // 
             // rbAD1
             // 
-            this.rbAD1.Location = new System.Drawing.Point(60, 2);
+            this.rbAD1.Location = new System.Drawing.Point(62, 2);
             this.rbAD1.Margin = new System.Windows.Forms.Padding(1);
             this.rbAD1.Name = "rbAD1";
-            this.rbAD1.Size = new System.Drawing.Size(70, 19);
+            this.rbAD1.Size = new System.Drawing.Size(78, 19);
             this.rbAD1.Text = "Meldung";
             this.rbAD1.UseVisualStyleBackColor = true;
             this.rbAD1.Value = "1";
@@ -825,10 +825,10 @@ namespace Torvoza.Client.Erfassung.UI.DX
             // 
             // rbAD2
             // 
-            this.rbAD2.Location = new System.Drawing.Point(130, 2);
+            this.rbAD2.Location = new System.Drawing.Point(142, 2);
             this.rbAD2.Margin = new System.Windows.Forms.Padding(1);
             this.rbAD2.Name = "rbAD2";
-            this.rbAD2.Size = new System.Drawing.Size(60, 19);
+            this.rbAD2.Size = new System.Drawing.Size(70, 19);
             this.rbAD2.Text = "Storno";
             this.rbAD2.UseVisualStyleBackColor = true;
             this.rbAD2.Value = "2";
@@ -947,9 +947,9 @@ namespace Torvoza.Client.Erfassung.UI.DX
             this.rbgGESL.Controls.Add(this.rbGESL_D);
             this.rbgGESL.Controls.Add(this.rbGESL_W);
             this.rbgGESL.Controls.Add(this.rbGESL_M);
-            this.rbgGESL.Location = new System.Drawing.Point(400, 140);
+            this.rbgGESL.Location = new System.Drawing.Point(390, 140);
             this.rbgGESL.Name = "rbgGESL";
-            this.rbgGESL.Size = new System.Drawing.Size(200, 23);
+            this.rbgGESL.Size = new System.Drawing.Size(215, 23);
             this.rbgGESL.SelectedValue = "1";
             this.rbgGESL.TabIndex = 14;
             // 
@@ -958,7 +958,7 @@ namespace Torvoza.Client.Erfassung.UI.DX
             this.rbGESL_M.Location = new System.Drawing.Point(0, 2);
             this.rbGESL_M.Margin = new System.Windows.Forms.Padding(1);
             this.rbGESL_M.Name = "rbGESL_M";
-            this.rbGESL_M.Size = new System.Drawing.Size(68, 19);
+            this.rbGESL_M.Size = new System.Drawing.Size(80, 19);
             this.rbGESL_M.Text = "männlich";
             this.rbGESL_M.UseVisualStyleBackColor = true;
             this.rbGESL_M.Value = "1";
@@ -967,10 +967,10 @@ namespace Torvoza.Client.Erfassung.UI.DX
             // 
             // rbGESL_W
             // 
-            this.rbGESL_W.Location = new System.Drawing.Point(70, 2);
+            this.rbGESL_W.Location = new System.Drawing.Point(82, 2);
             this.rbGESL_W.Margin = new System.Windows.Forms.Padding(1);
             this.rbGESL_W.Name = "rbGESL_W";
-            this.rbGESL_W.Size = new System.Drawing.Size(68, 19);
+            this.rbGESL_W.Size = new System.Drawing.Size(74, 19);
             this.rbGESL_W.Text = "weiblich";
             this.rbGESL_W.UseVisualStyleBackColor = true;
             this.rbGESL_W.Value = "2";
@@ -978,10 +978,10 @@ namespace Torvoza.Client.Erfassung.UI.DX
             // 
             // rbGESL_D
             // 
-            this.rbGESL_D.Location = new System.Drawing.Point(140, 2);
+            this.rbGESL_D.Location = new System.Drawing.Point(158, 2);
             this.rbGESL_D.Margin = new System.Windows.Forms.Padding(1);
             this.rbGESL_D.Name = "rbGESL_D";
-            this.rbGESL_D.Size = new System.Drawing.Size(68, 19);
+            this.rbGESL_D.Size = new System.Drawing.Size(57, 19);
             this.rbGESL_D.Text = "divers";
             this.rbGESL_D.UseVisualStyleBackColor = true;
             this.rbGESL_D.Value = "3";
@@ -1048,9 +1048,9 @@ namespace Torvoza.Client.Erfassung.UI.DX
             // 
             // cboARTL
             // 
-            this.cboARTL.Location = new System.Drawing.Point(175, 3);
+            this.cboARTL.Location = new System.Drawing.Point(215, 3);
             this.cboARTL.Name = "cboARTL";
-            this.cboARTL.Size = new System.Drawing.Size(395, 23);
+            this.cboARTL.Size = new System.Drawing.Size(355, 23);
             this.cboARTL.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cboARTL.TabIndex = 1;
             this.cboARTL.SelectedIndexChanged += new System.EventHandler(this.cboARTL_SelectedIndexChanged);
@@ -1066,7 +1066,7 @@ namespace Torvoza.Client.Erfassung.UI.DX
             // 
             // txtBELZ
             // 
-            this.txtBELZ.Location = new System.Drawing.Point(175, 29);
+            this.txtBELZ.Location = new System.Drawing.Point(215, 29);
             this.txtBELZ.Name = "txtBELZ";
             this.txtBELZ.Size = new System.Drawing.Size(45, 23);
             this.txtBELZ.Mask = "00/00/";
@@ -1076,7 +1076,7 @@ namespace Torvoza.Client.Erfassung.UI.DX
             // lblBELZSep
             // 
             this.lblBELZSep.AutoSize = true;
-            this.lblBELZSep.Location = new System.Drawing.Point(222, 32);
+            this.lblBELZSep.Location = new System.Drawing.Point(262, 32);
             this.lblBELZSep.Name = "lblBELZSep";
             this.lblBELZSep.Size = new System.Drawing.Size(0, 15);
             this.lblBELZSep.Text = "-";
@@ -1084,7 +1084,7 @@ namespace Torvoza.Client.Erfassung.UI.DX
             // 
             // txtENLZ
             // 
-            this.txtENLZ.Location = new System.Drawing.Point(235, 29);
+            this.txtENLZ.Location = new System.Drawing.Point(275, 29);
             this.txtENLZ.Name = "txtENLZ";
             this.txtENLZ.Size = new System.Drawing.Size(45, 23);
             this.txtENLZ.Mask = "00/00/";
@@ -1094,7 +1094,7 @@ namespace Torvoza.Client.Erfassung.UI.DX
             // lblENLZSep
             // 
             this.lblENLZSep.AutoSize = true;
-            this.lblENLZSep.Location = new System.Drawing.Point(282, 32);
+            this.lblENLZSep.Location = new System.Drawing.Point(322, 32);
             this.lblENLZSep.Name = "lblENLZSep";
             this.lblENLZSep.Size = new System.Drawing.Size(0, 15);
             this.lblENLZSep.Text = "/";
@@ -1102,7 +1102,7 @@ namespace Torvoza.Client.Erfassung.UI.DX
             // 
             // txtJALZ
             // 
-            this.txtJALZ.Location = new System.Drawing.Point(295, 29);
+            this.txtJALZ.Location = new System.Drawing.Point(335, 29);
             this.txtJALZ.Name = "txtJALZ";
             this.txtJALZ.Size = new System.Drawing.Size(40, 23);
             this.txtJALZ.MaxLength = 4;
@@ -1111,7 +1111,7 @@ namespace Torvoza.Client.Erfassung.UI.DX
             // lblBELZENLZJALZ_Info
             // 
             this.lblBELZENLZJALZ_Info.AutoSize = true;
-            this.lblBELZENLZJALZ_Info.Location = new System.Drawing.Point(340, 32);
+            this.lblBELZENLZJALZ_Info.Location = new System.Drawing.Point(380, 32);
             this.lblBELZENLZJALZ_Info.Name = "lblBELZENLZJALZ_Info";
             this.lblBELZENLZJALZ_Info.Size = new System.Drawing.Size(0, 15);
             this.lblBELZENLZJALZ_Info.Text = "(TT.MM. - TT.MM. / JJJJ)";
@@ -1128,7 +1128,7 @@ namespace Torvoza.Client.Erfassung.UI.DX
             // 
             // txtSTNR
             // 
-            this.txtSTNR.Location = new System.Drawing.Point(175, 55);
+            this.txtSTNR.Location = new System.Drawing.Point(215, 55);
             this.txtSTNR.Name = "txtSTNR";
             this.txtSTNR.Size = new System.Drawing.Size(100, 23);
             this.txtSTNR.ReadOnly = true;
@@ -1147,7 +1147,7 @@ namespace Torvoza.Client.Erfassung.UI.DX
             // 
             // txtREFN
             // 
-            this.txtREFN.Location = new System.Drawing.Point(175, 81);
+            this.txtREFN.Location = new System.Drawing.Point(215, 81);
             this.txtREFN.Name = "txtREFN";
             this.txtREFN.Size = new System.Drawing.Size(250, 23);
             this.txtREFN.MaxLength = 30;
@@ -1165,7 +1165,7 @@ namespace Torvoza.Client.Erfassung.UI.DX
             // 
             // cboSOZS
             // 
-            this.cboSOZS.Location = new System.Drawing.Point(175, 107);
+            this.cboSOZS.Location = new System.Drawing.Point(215, 107);
             this.cboSOZS.Name = "cboSOZS";
             this.cboSOZS.Size = new System.Drawing.Size(250, 23);
             this.cboSOZS.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
@@ -1177,13 +1177,13 @@ namespace Torvoza.Client.Erfassung.UI.DX
             this.lblLDKZA.Location = new System.Drawing.Point(5, 136);
             this.lblLDKZA.Name = "lblLDKZA";
             this.lblLDKZA.Size = new System.Drawing.Size(0, 15);
-            this.lblLDKZA.Text = "Länderkennung ausl. Arbeitsstätte";
+            this.lblLDKZA.Text = "Land ausl. Arbeitsstätte";
             this.lblLDKZA.Enabled = false;
             this.lblLDKZA.TabIndex = 15;
             // 
             // txtLDKZA
             // 
-            this.txtLDKZA.Location = new System.Drawing.Point(175, 133);
+            this.txtLDKZA.Location = new System.Drawing.Point(215, 133);
             this.txtLDKZA.Name = "txtLDKZA";
             this.txtLDKZA.Size = new System.Drawing.Size(40, 23);
             this.txtLDKZA.MaxLength = 3;
@@ -1193,7 +1193,7 @@ namespace Torvoza.Client.Erfassung.UI.DX
             // lblLDKZAInfo
             // 
             this.lblLDKZAInfo.AutoSize = true;
-            this.lblLDKZAInfo.Location = new System.Drawing.Point(220, 136);
+            this.lblLDKZAInfo.Location = new System.Drawing.Point(260, 136);
             this.lblLDKZAInfo.Name = "lblLDKZAInfo";
             this.lblLDKZAInfo.Size = new System.Drawing.Size(0, 15);
             this.lblLDKZAInfo.Text = "(nur bei Art des Lohnzettels 08 und 24)";
@@ -1285,7 +1285,7 @@ namespace Torvoza.Client.Erfassung.UI.DX
             this.lblPVSN.Location = new System.Drawing.Point(5, 84);
             this.lblPVSN.Name = "lblPVSN";
             this.lblPVSN.Size = new System.Drawing.Size(0, 15);
-            this.lblPVSN.Text = "Versicherungsnummer (Ehe)Partner";
+            this.lblPVSN.Text = "Vers.-Nr. (Ehe)Partner";
             this.lblPVSN.Enabled = false;
             this.lblPVSN.TabIndex = 6;
             // 
@@ -2127,7 +2127,7 @@ namespace Torvoza.Client.Erfassung.UI.DX
             // lblB243_Info
             // 
             this.lblB243_Info.AutoSize = true;
-            this.lblB243_Info.Location = new System.Drawing.Point(530, 742);
+            this.lblB243_Info.Location = new System.Drawing.Point(20, 742);
             this.lblB243_Info.Name = "lblB243_Info";
             this.lblB243_Info.Size = new System.Drawing.Size(0, 15);
             this.lblB243_Info.Text = "übrige Abzüge";
@@ -2166,7 +2166,7 @@ namespace Torvoza.Client.Erfassung.UI.DX
             // lblB245_Info
             // 
             this.lblB245_Info.AutoSize = true;
-            this.lblB245_Info.Location = new System.Drawing.Point(530, 768);
+            this.lblB245_Info.Location = new System.Drawing.Point(20, 768);
             this.lblB245_Info.Name = "lblB245_Info";
             this.lblB245_Info.Size = new System.Drawing.Size(0, 15);
             this.lblB245_Info.Text = "steuerpflichtige Bezüge";
@@ -2271,7 +2271,7 @@ namespace Torvoza.Client.Erfassung.UI.DX
             // lblB260_Info
             // 
             this.lblB260_Info.AutoSize = true;
-            this.lblB260_Info.Location = new System.Drawing.Point(530, 860);
+            this.lblB260_Info.Location = new System.Drawing.Point(20, 860);
             this.lblB260_Info.Name = "lblB260_Info";
             this.lblB260_Info.Size = new System.Drawing.Size(0, 15);
             this.lblB260_Info.Text = "anrechenbare Lohnsteuer";
@@ -3239,12 +3239,12 @@ namespace Torvoza.Client.Erfassung.UI.DX
             this.label3.Location = new System.Drawing.Point(5, 35);
             this.label3.Name = "label3";
             this.label3.Size = new System.Drawing.Size(0, 15);
-            this.label3.Text = "Versicherungsnummer";
+            this.label3.Text = "Vers.-Nr.";
             this.label3.TabIndex = 4;
             // 
             // txtKVSNR01
             // 
-            this.txtKVSNR01.Location = new System.Drawing.Point(130, 32);
+            this.txtKVSNR01.Location = new System.Drawing.Point(95, 32);
             this.txtKVSNR01.Name = "txtKVSNR01";
             this.txtKVSNR01.Size = new System.Drawing.Size(90, 23);
             this.txtKVSNR01.MaxLength = 10;
@@ -3253,7 +3253,7 @@ namespace Torvoza.Client.Erfassung.UI.DX
             // label4
             // 
             this.label4.AutoSize = true;
-            this.label4.Location = new System.Drawing.Point(230, 35);
+            this.label4.Location = new System.Drawing.Point(195, 35);
             this.label4.Name = "label4";
             this.label4.Size = new System.Drawing.Size(0, 15);
             this.label4.Text = "Geburtsdatum";
@@ -3261,7 +3261,7 @@ namespace Torvoza.Client.Erfassung.UI.DX
             // 
             // datKGEBD01
             // 
-            this.datKGEBD01.Location = new System.Drawing.Point(315, 32);
+            this.datKGEBD01.Location = new System.Drawing.Point(285, 32);
             this.datKGEBD01.Margin = new System.Windows.Forms.Padding(1);
             this.datKGEBD01.Name = "datKGEBD01";
             this.datKGEBD01.Size = new System.Drawing.Size(80, 23);
@@ -3273,7 +3273,7 @@ namespace Torvoza.Client.Erfassung.UI.DX
             // label5
             // 
             this.label5.AutoSize = true;
-            this.label5.Location = new System.Drawing.Point(405, 35);
+            this.label5.Location = new System.Drawing.Point(380, 35);
             this.label5.Name = "label5";
             this.label5.Size = new System.Drawing.Size(0, 15);
             this.label5.Text = "Wohnsitzstaat";
@@ -3281,7 +3281,7 @@ namespace Torvoza.Client.Erfassung.UI.DX
             // 
             // txtKSTAAT01
             // 
-            this.txtKSTAAT01.Location = new System.Drawing.Point(500, 32);
+            this.txtKSTAAT01.Location = new System.Drawing.Point(470, 32);
             this.txtKSTAAT01.Name = "txtKSTAAT01";
             this.txtKSTAAT01.Size = new System.Drawing.Size(40, 23);
             this.txtKSTAAT01.MaxLength = 3;
@@ -3468,12 +3468,12 @@ namespace Torvoza.Client.Erfassung.UI.DX
             this.label11.Location = new System.Drawing.Point(5, 35);
             this.label11.Name = "label11";
             this.label11.Size = new System.Drawing.Size(0, 15);
-            this.label11.Text = "Versicherungsnummer";
+            this.label11.Text = "Vers.-Nr.";
             this.label11.TabIndex = 4;
             // 
             // txtKVSNR02
             // 
-            this.txtKVSNR02.Location = new System.Drawing.Point(130, 32);
+            this.txtKVSNR02.Location = new System.Drawing.Point(95, 32);
             this.txtKVSNR02.Name = "txtKVSNR02";
             this.txtKVSNR02.Size = new System.Drawing.Size(90, 23);
             this.txtKVSNR02.MaxLength = 10;
@@ -3482,7 +3482,7 @@ namespace Torvoza.Client.Erfassung.UI.DX
             // label12
             // 
             this.label12.AutoSize = true;
-            this.label12.Location = new System.Drawing.Point(230, 35);
+            this.label12.Location = new System.Drawing.Point(195, 35);
             this.label12.Name = "label12";
             this.label12.Size = new System.Drawing.Size(0, 15);
             this.label12.Text = "Geburtsdatum";
@@ -3490,7 +3490,7 @@ namespace Torvoza.Client.Erfassung.UI.DX
             // 
             // datKGEBD02
             // 
-            this.datKGEBD02.Location = new System.Drawing.Point(315, 32);
+            this.datKGEBD02.Location = new System.Drawing.Point(285, 32);
             this.datKGEBD02.Margin = new System.Windows.Forms.Padding(1);
             this.datKGEBD02.Name = "datKGEBD02";
             this.datKGEBD02.Size = new System.Drawing.Size(80, 23);
@@ -3502,7 +3502,7 @@ namespace Torvoza.Client.Erfassung.UI.DX
             // label13
             // 
             this.label13.AutoSize = true;
-            this.label13.Location = new System.Drawing.Point(405, 35);
+            this.label13.Location = new System.Drawing.Point(380, 35);
             this.label13.Name = "label13";
             this.label13.Size = new System.Drawing.Size(0, 15);
             this.label13.Text = "Wohnsitzstaat";
@@ -3510,7 +3510,7 @@ namespace Torvoza.Client.Erfassung.UI.DX
             // 
             // txtKSTAAT02
             // 
-            this.txtKSTAAT02.Location = new System.Drawing.Point(500, 32);
+            this.txtKSTAAT02.Location = new System.Drawing.Point(470, 32);
             this.txtKSTAAT02.Name = "txtKSTAAT02";
             this.txtKSTAAT02.Size = new System.Drawing.Size(40, 23);
             this.txtKSTAAT02.MaxLength = 3;
@@ -3705,12 +3705,12 @@ namespace Torvoza.Client.Erfassung.UI.DX
             this.label20.Location = new System.Drawing.Point(5, 35);
             this.label20.Name = "label20";
             this.label20.Size = new System.Drawing.Size(0, 15);
-            this.label20.Text = "Versicherungsnummer";
+            this.label20.Text = "Vers.-Nr.";
             this.label20.TabIndex = 4;
             // 
             // txtKVSNR03
             // 
-            this.txtKVSNR03.Location = new System.Drawing.Point(130, 32);
+            this.txtKVSNR03.Location = new System.Drawing.Point(95, 32);
             this.txtKVSNR03.Name = "txtKVSNR03";
             this.txtKVSNR03.Size = new System.Drawing.Size(90, 23);
             this.txtKVSNR03.MaxLength = 10;
@@ -3719,7 +3719,7 @@ namespace Torvoza.Client.Erfassung.UI.DX
             // label21
             // 
             this.label21.AutoSize = true;
-            this.label21.Location = new System.Drawing.Point(230, 35);
+            this.label21.Location = new System.Drawing.Point(195, 35);
             this.label21.Name = "label21";
             this.label21.Size = new System.Drawing.Size(0, 15);
             this.label21.Text = "Geburtsdatum";
@@ -3727,7 +3727,7 @@ namespace Torvoza.Client.Erfassung.UI.DX
             // 
             // datKGEBD03
             // 
-            this.datKGEBD03.Location = new System.Drawing.Point(315, 32);
+            this.datKGEBD03.Location = new System.Drawing.Point(285, 32);
             this.datKGEBD03.Margin = new System.Windows.Forms.Padding(1);
             this.datKGEBD03.Name = "datKGEBD03";
             this.datKGEBD03.Size = new System.Drawing.Size(80, 23);
@@ -3739,7 +3739,7 @@ namespace Torvoza.Client.Erfassung.UI.DX
             // label22
             // 
             this.label22.AutoSize = true;
-            this.label22.Location = new System.Drawing.Point(405, 35);
+            this.label22.Location = new System.Drawing.Point(380, 35);
             this.label22.Name = "label22";
             this.label22.Size = new System.Drawing.Size(0, 15);
             this.label22.Text = "Wohnsitzstaat";
@@ -3747,7 +3747,7 @@ namespace Torvoza.Client.Erfassung.UI.DX
             // 
             // txtKSTAAT03
             // 
-            this.txtKSTAAT03.Location = new System.Drawing.Point(500, 32);
+            this.txtKSTAAT03.Location = new System.Drawing.Point(470, 32);
             this.txtKSTAAT03.Name = "txtKSTAAT03";
             this.txtKSTAAT03.Size = new System.Drawing.Size(40, 23);
             this.txtKSTAAT03.MaxLength = 3;
@@ -3942,12 +3942,12 @@ namespace Torvoza.Client.Erfassung.UI.DX
             this.label29.Location = new System.Drawing.Point(5, 35);
             this.label29.Name = "label29";
             this.label29.Size = new System.Drawing.Size(0, 15);
-            this.label29.Text = "Versicherungsnummer";
+            this.label29.Text = "Vers.-Nr.";
             this.label29.TabIndex = 4;
             // 
             // txtKVSNR04
             // 
-            this.txtKVSNR04.Location = new System.Drawing.Point(130, 32);
+            this.txtKVSNR04.Location = new System.Drawing.Point(95, 32);
             this.txtKVSNR04.Name = "txtKVSNR04";
             this.txtKVSNR04.Size = new System.Drawing.Size(90, 23);
             this.txtKVSNR04.MaxLength = 10;
@@ -3956,7 +3956,7 @@ namespace Torvoza.Client.Erfassung.UI.DX
             // label30
             // 
             this.label30.AutoSize = true;
-            this.label30.Location = new System.Drawing.Point(230, 35);
+            this.label30.Location = new System.Drawing.Point(195, 35);
             this.label30.Name = "label30";
             this.label30.Size = new System.Drawing.Size(0, 15);
             this.label30.Text = "Geburtsdatum";
@@ -3964,7 +3964,7 @@ namespace Torvoza.Client.Erfassung.UI.DX
             // 
             // datKGEBD04
             // 
-            this.datKGEBD04.Location = new System.Drawing.Point(315, 32);
+            this.datKGEBD04.Location = new System.Drawing.Point(285, 32);
             this.datKGEBD04.Margin = new System.Windows.Forms.Padding(1);
             this.datKGEBD04.Name = "datKGEBD04";
             this.datKGEBD04.Size = new System.Drawing.Size(80, 23);
@@ -3976,7 +3976,7 @@ namespace Torvoza.Client.Erfassung.UI.DX
             // label31
             // 
             this.label31.AutoSize = true;
-            this.label31.Location = new System.Drawing.Point(405, 35);
+            this.label31.Location = new System.Drawing.Point(380, 35);
             this.label31.Name = "label31";
             this.label31.Size = new System.Drawing.Size(0, 15);
             this.label31.Text = "Wohnsitzstaat";
@@ -3984,7 +3984,7 @@ namespace Torvoza.Client.Erfassung.UI.DX
             // 
             // txtKSTAAT04
             // 
-            this.txtKSTAAT04.Location = new System.Drawing.Point(500, 32);
+            this.txtKSTAAT04.Location = new System.Drawing.Point(470, 32);
             this.txtKSTAAT04.Name = "txtKSTAAT04";
             this.txtKSTAAT04.Size = new System.Drawing.Size(40, 23);
             this.txtKSTAAT04.MaxLength = 3;
@@ -4179,12 +4179,12 @@ namespace Torvoza.Client.Erfassung.UI.DX
             this.label38.Location = new System.Drawing.Point(5, 35);
             this.label38.Name = "label38";
             this.label38.Size = new System.Drawing.Size(0, 15);
-            this.label38.Text = "Versicherungsnummer";
+            this.label38.Text = "Vers.-Nr.";
             this.label38.TabIndex = 4;
             // 
             // txtKVSNR05
             // 
-            this.txtKVSNR05.Location = new System.Drawing.Point(130, 32);
+            this.txtKVSNR05.Location = new System.Drawing.Point(95, 32);
             this.txtKVSNR05.Name = "txtKVSNR05";
             this.txtKVSNR05.Size = new System.Drawing.Size(90, 23);
             this.txtKVSNR05.MaxLength = 10;
@@ -4193,7 +4193,7 @@ namespace Torvoza.Client.Erfassung.UI.DX
             // label39
             // 
             this.label39.AutoSize = true;
-            this.label39.Location = new System.Drawing.Point(230, 35);
+            this.label39.Location = new System.Drawing.Point(195, 35);
             this.label39.Name = "label39";
             this.label39.Size = new System.Drawing.Size(0, 15);
             this.label39.Text = "Geburtsdatum";
@@ -4201,7 +4201,7 @@ namespace Torvoza.Client.Erfassung.UI.DX
             // 
             // datKGEBD05
             // 
-            this.datKGEBD05.Location = new System.Drawing.Point(315, 32);
+            this.datKGEBD05.Location = new System.Drawing.Point(285, 32);
             this.datKGEBD05.Margin = new System.Windows.Forms.Padding(1);
             this.datKGEBD05.Name = "datKGEBD05";
             this.datKGEBD05.Size = new System.Drawing.Size(80, 23);
@@ -4213,7 +4213,7 @@ namespace Torvoza.Client.Erfassung.UI.DX
             // label40
             // 
             this.label40.AutoSize = true;
-            this.label40.Location = new System.Drawing.Point(405, 35);
+            this.label40.Location = new System.Drawing.Point(380, 35);
             this.label40.Name = "label40";
             this.label40.Size = new System.Drawing.Size(0, 15);
             this.label40.Text = "Wohnsitzstaat";
@@ -4221,7 +4221,7 @@ namespace Torvoza.Client.Erfassung.UI.DX
             // 
             // txtKSTAAT05
             // 
-            this.txtKSTAAT05.Location = new System.Drawing.Point(500, 32);
+            this.txtKSTAAT05.Location = new System.Drawing.Point(470, 32);
             this.txtKSTAAT05.Name = "txtKSTAAT05";
             this.txtKSTAAT05.Size = new System.Drawing.Size(40, 23);
             this.txtKSTAAT05.MaxLength = 3;
@@ -4416,12 +4416,12 @@ namespace Torvoza.Client.Erfassung.UI.DX
             this.label47.Location = new System.Drawing.Point(5, 35);
             this.label47.Name = "label47";
             this.label47.Size = new System.Drawing.Size(0, 15);
-            this.label47.Text = "Versicherungsnummer";
+            this.label47.Text = "Vers.-Nr.";
             this.label47.TabIndex = 4;
             // 
             // txtKVSNR06
             // 
-            this.txtKVSNR06.Location = new System.Drawing.Point(130, 32);
+            this.txtKVSNR06.Location = new System.Drawing.Point(95, 32);
             this.txtKVSNR06.Name = "txtKVSNR06";
             this.txtKVSNR06.Size = new System.Drawing.Size(90, 23);
             this.txtKVSNR06.MaxLength = 10;
@@ -4430,7 +4430,7 @@ namespace Torvoza.Client.Erfassung.UI.DX
             // label48
             // 
             this.label48.AutoSize = true;
-            this.label48.Location = new System.Drawing.Point(230, 35);
+            this.label48.Location = new System.Drawing.Point(195, 35);
             this.label48.Name = "label48";
             this.label48.Size = new System.Drawing.Size(0, 15);
             this.label48.Text = "Geburtsdatum";
@@ -4438,7 +4438,7 @@ namespace Torvoza.Client.Erfassung.UI.DX
             // 
             // datKGEBD06
             // 
-            this.datKGEBD06.Location = new System.Drawing.Point(315, 32);
+            this.datKGEBD06.Location = new System.Drawing.Point(285, 32);
             this.datKGEBD06.Margin = new System.Windows.Forms.Padding(1);
             this.datKGEBD06.Name = "datKGEBD06";
             this.datKGEBD06.Size = new System.Drawing.Size(80, 23);
@@ -4450,7 +4450,7 @@ namespace Torvoza.Client.Erfassung.UI.DX
             // label49
             // 
             this.label49.AutoSize = true;
-            this.label49.Location = new System.Drawing.Point(405, 35);
+            this.label49.Location = new System.Drawing.Point(380, 35);
             this.label49.Name = "label49";
             this.label49.Size = new System.Drawing.Size(0, 15);
             this.label49.Text = "Wohnsitzstaat";
@@ -4458,7 +4458,7 @@ namespace Torvoza.Client.Erfassung.UI.DX
             // 
             // txtKSTAAT06
             // 
-            this.txtKSTAAT06.Location = new System.Drawing.Point(500, 32);
+            this.txtKSTAAT06.Location = new System.Drawing.Point(470, 32);
             this.txtKSTAAT06.Name = "txtKSTAAT06";
             this.txtKSTAAT06.Size = new System.Drawing.Size(40, 23);
             this.txtKSTAAT06.MaxLength = 3;
@@ -4653,12 +4653,12 @@ namespace Torvoza.Client.Erfassung.UI.DX
             this.label56.Location = new System.Drawing.Point(5, 35);
             this.label56.Name = "label56";
             this.label56.Size = new System.Drawing.Size(0, 15);
-            this.label56.Text = "Versicherungsnummer";
+            this.label56.Text = "Vers.-Nr.";
             this.label56.TabIndex = 4;
             // 
             // txtKVSNR07
             // 
-            this.txtKVSNR07.Location = new System.Drawing.Point(130, 32);
+            this.txtKVSNR07.Location = new System.Drawing.Point(95, 32);
             this.txtKVSNR07.Name = "txtKVSNR07";
             this.txtKVSNR07.Size = new System.Drawing.Size(90, 23);
             this.txtKVSNR07.MaxLength = 10;
@@ -4667,7 +4667,7 @@ namespace Torvoza.Client.Erfassung.UI.DX
             // label57
             // 
             this.label57.AutoSize = true;
-            this.label57.Location = new System.Drawing.Point(230, 35);
+            this.label57.Location = new System.Drawing.Point(195, 35);
             this.label57.Name = "label57";
             this.label57.Size = new System.Drawing.Size(0, 15);
             this.label57.Text = "Geburtsdatum";
@@ -4675,7 +4675,7 @@ namespace Torvoza.Client.Erfassung.UI.DX
             // 
             // datKGEBD07
             // 
-            this.datKGEBD07.Location = new System.Drawing.Point(315, 32);
+            this.datKGEBD07.Location = new System.Drawing.Point(285, 32);
             this.datKGEBD07.Margin = new System.Windows.Forms.Padding(1);
             this.datKGEBD07.Name = "datKGEBD07";
             this.datKGEBD07.Size = new System.Drawing.Size(80, 23);
@@ -4687,7 +4687,7 @@ namespace Torvoza.Client.Erfassung.UI.DX
             // label58
             // 
             this.label58.AutoSize = true;
-            this.label58.Location = new System.Drawing.Point(405, 35);
+            this.label58.Location = new System.Drawing.Point(380, 35);
             this.label58.Name = "label58";
             this.label58.Size = new System.Drawing.Size(0, 15);
             this.label58.Text = "Wohnsitzstaat";
@@ -4695,7 +4695,7 @@ namespace Torvoza.Client.Erfassung.UI.DX
             // 
             // txtKSTAAT07
             // 
-            this.txtKSTAAT07.Location = new System.Drawing.Point(500, 32);
+            this.txtKSTAAT07.Location = new System.Drawing.Point(470, 32);
             this.txtKSTAAT07.Name = "txtKSTAAT07";
             this.txtKSTAAT07.Size = new System.Drawing.Size(40, 23);
             this.txtKSTAAT07.MaxLength = 3;
@@ -4890,12 +4890,12 @@ namespace Torvoza.Client.Erfassung.UI.DX
             this.label65.Location = new System.Drawing.Point(5, 35);
             this.label65.Name = "label65";
             this.label65.Size = new System.Drawing.Size(0, 15);
-            this.label65.Text = "Versicherungsnummer";
+            this.label65.Text = "Vers.-Nr.";
             this.label65.TabIndex = 4;
             // 
             // txtKVSNR08
             // 
-            this.txtKVSNR08.Location = new System.Drawing.Point(130, 32);
+            this.txtKVSNR08.Location = new System.Drawing.Point(95, 32);
             this.txtKVSNR08.Name = "txtKVSNR08";
             this.txtKVSNR08.Size = new System.Drawing.Size(90, 23);
             this.txtKVSNR08.MaxLength = 10;
@@ -4904,7 +4904,7 @@ namespace Torvoza.Client.Erfassung.UI.DX
             // label66
             // 
             this.label66.AutoSize = true;
-            this.label66.Location = new System.Drawing.Point(230, 35);
+            this.label66.Location = new System.Drawing.Point(195, 35);
             this.label66.Name = "label66";
             this.label66.Size = new System.Drawing.Size(0, 15);
             this.label66.Text = "Geburtsdatum";
@@ -4912,7 +4912,7 @@ namespace Torvoza.Client.Erfassung.UI.DX
             // 
             // datKGEBD08
             // 
-            this.datKGEBD08.Location = new System.Drawing.Point(315, 32);
+            this.datKGEBD08.Location = new System.Drawing.Point(285, 32);
             this.datKGEBD08.Margin = new System.Windows.Forms.Padding(1);
             this.datKGEBD08.Name = "datKGEBD08";
             this.datKGEBD08.Size = new System.Drawing.Size(80, 23);
@@ -4924,7 +4924,7 @@ namespace Torvoza.Client.Erfassung.UI.DX
             // label67
             // 
             this.label67.AutoSize = true;
-            this.label67.Location = new System.Drawing.Point(405, 35);
+            this.label67.Location = new System.Drawing.Point(380, 35);
             this.label67.Name = "label67";
             this.label67.Size = new System.Drawing.Size(0, 15);
             this.label67.Text = "Wohnsitzstaat";
@@ -4932,7 +4932,7 @@ namespace Torvoza.Client.Erfassung.UI.DX
             // 
             // txtKSTAAT08
             // 
-            this.txtKSTAAT08.Location = new System.Drawing.Point(500, 32);
+            this.txtKSTAAT08.Location = new System.Drawing.Point(470, 32);
             this.txtKSTAAT08.Name = "txtKSTAAT08";
             this.txtKSTAAT08.Size = new System.Drawing.Size(40, 23);
             this.txtKSTAAT08.MaxLength = 3;
@@ -5127,12 +5127,12 @@ namespace Torvoza.Client.Erfassung.UI.DX
             this.label74.Location = new System.Drawing.Point(5, 35);
             this.label74.Name = "label74";
             this.label74.Size = new System.Drawing.Size(0, 15);
-            this.label74.Text = "Versicherungsnummer";
+            this.label74.Text = "Vers.-Nr.";
             this.label74.TabIndex = 4;
             // 
             // txtKVSNR09
             // 
-            this.txtKVSNR09.Location = new System.Drawing.Point(130, 32);
+            this.txtKVSNR09.Location = new System.Drawing.Point(95, 32);
             this.txtKVSNR09.Name = "txtKVSNR09";
             this.txtKVSNR09.Size = new System.Drawing.Size(90, 23);
             this.txtKVSNR09.MaxLength = 10;
@@ -5141,7 +5141,7 @@ namespace Torvoza.Client.Erfassung.UI.DX
             // label75
             // 
             this.label75.AutoSize = true;
-            this.label75.Location = new System.Drawing.Point(230, 35);
+            this.label75.Location = new System.Drawing.Point(195, 35);
             this.label75.Name = "label75";
             this.label75.Size = new System.Drawing.Size(0, 15);
             this.label75.Text = "Geburtsdatum";
@@ -5149,7 +5149,7 @@ namespace Torvoza.Client.Erfassung.UI.DX
             // 
             // datKGEBD09
             // 
-            this.datKGEBD09.Location = new System.Drawing.Point(315, 32);
+            this.datKGEBD09.Location = new System.Drawing.Point(285, 32);
             this.datKGEBD09.Margin = new System.Windows.Forms.Padding(1);
             this.datKGEBD09.Name = "datKGEBD09";
             this.datKGEBD09.Size = new System.Drawing.Size(80, 23);
@@ -5161,7 +5161,7 @@ namespace Torvoza.Client.Erfassung.UI.DX
             // label76
             // 
             this.label76.AutoSize = true;
-            this.label76.Location = new System.Drawing.Point(405, 35);
+            this.label76.Location = new System.Drawing.Point(380, 35);
             this.label76.Name = "label76";
             this.label76.Size = new System.Drawing.Size(0, 15);
             this.label76.Text = "Wohnsitzstaat";
@@ -5169,7 +5169,7 @@ namespace Torvoza.Client.Erfassung.UI.DX
             // 
             // txtKSTAAT09
             // 
-            this.txtKSTAAT09.Location = new System.Drawing.Point(500, 32);
+            this.txtKSTAAT09.Location = new System.Drawing.Point(470, 32);
             this.txtKSTAAT09.Name = "txtKSTAAT09";
             this.txtKSTAAT09.Size = new System.Drawing.Size(40, 23);
             this.txtKSTAAT09.MaxLength = 3;
@@ -5364,12 +5364,12 @@ namespace Torvoza.Client.Erfassung.UI.DX
             this.label83.Location = new System.Drawing.Point(5, 35);
             this.label83.Name = "label83";
             this.label83.Size = new System.Drawing.Size(0, 15);
-            this.label83.Text = "Versicherungsnummer";
+            this.label83.Text = "Vers.-Nr.";
             this.label83.TabIndex = 4;
             // 
             // txtKVSNR10
             // 
-            this.txtKVSNR10.Location = new System.Drawing.Point(130, 32);
+            this.txtKVSNR10.Location = new System.Drawing.Point(95, 32);
             this.txtKVSNR10.Name = "txtKVSNR10";
             this.txtKVSNR10.Size = new System.Drawing.Size(90, 23);
             this.txtKVSNR10.MaxLength = 10;
@@ -5378,7 +5378,7 @@ namespace Torvoza.Client.Erfassung.UI.DX
             // label84
             // 
             this.label84.AutoSize = true;
-            this.label84.Location = new System.Drawing.Point(230, 35);
+            this.label84.Location = new System.Drawing.Point(195, 35);
             this.label84.Name = "label84";
             this.label84.Size = new System.Drawing.Size(0, 15);
             this.label84.Text = "Geburtsdatum";
@@ -5386,7 +5386,7 @@ namespace Torvoza.Client.Erfassung.UI.DX
             // 
             // datKGEBD10
             // 
-            this.datKGEBD10.Location = new System.Drawing.Point(315, 32);
+            this.datKGEBD10.Location = new System.Drawing.Point(285, 32);
             this.datKGEBD10.Margin = new System.Windows.Forms.Padding(1);
             this.datKGEBD10.Name = "datKGEBD10";
             this.datKGEBD10.Size = new System.Drawing.Size(80, 23);
@@ -5398,7 +5398,7 @@ namespace Torvoza.Client.Erfassung.UI.DX
             // label85
             // 
             this.label85.AutoSize = true;
-            this.label85.Location = new System.Drawing.Point(405, 35);
+            this.label85.Location = new System.Drawing.Point(380, 35);
             this.label85.Name = "label85";
             this.label85.Size = new System.Drawing.Size(0, 15);
             this.label85.Text = "Wohnsitzstaat";
@@ -5406,7 +5406,7 @@ namespace Torvoza.Client.Erfassung.UI.DX
             // 
             // txtKSTAAT10
             // 
-            this.txtKSTAAT10.Location = new System.Drawing.Point(500, 32);
+            this.txtKSTAAT10.Location = new System.Drawing.Point(470, 32);
             this.txtKSTAAT10.Name = "txtKSTAAT10";
             this.txtKSTAAT10.Size = new System.Drawing.Size(40, 23);
             this.txtKSTAAT10.MaxLength = 3;
@@ -5601,12 +5601,12 @@ namespace Torvoza.Client.Erfassung.UI.DX
             this.label92.Location = new System.Drawing.Point(5, 35);
             this.label92.Name = "label92";
             this.label92.Size = new System.Drawing.Size(0, 15);
-            this.label92.Text = "Versicherungsnummer";
+            this.label92.Text = "Vers.-Nr.";
             this.label92.TabIndex = 4;
             // 
             // txtKVSNR11
             // 
-            this.txtKVSNR11.Location = new System.Drawing.Point(130, 32);
+            this.txtKVSNR11.Location = new System.Drawing.Point(95, 32);
             this.txtKVSNR11.Name = "txtKVSNR11";
             this.txtKVSNR11.Size = new System.Drawing.Size(90, 23);
             this.txtKVSNR11.MaxLength = 10;
@@ -5615,7 +5615,7 @@ namespace Torvoza.Client.Erfassung.UI.DX
             // label93
             // 
             this.label93.AutoSize = true;
-            this.label93.Location = new System.Drawing.Point(230, 35);
+            this.label93.Location = new System.Drawing.Point(195, 35);
             this.label93.Name = "label93";
             this.label93.Size = new System.Drawing.Size(0, 15);
             this.label93.Text = "Geburtsdatum";
@@ -5623,7 +5623,7 @@ namespace Torvoza.Client.Erfassung.UI.DX
             // 
             // datKGEBD11
             // 
-            this.datKGEBD11.Location = new System.Drawing.Point(315, 32);
+            this.datKGEBD11.Location = new System.Drawing.Point(285, 32);
             this.datKGEBD11.Margin = new System.Windows.Forms.Padding(1);
             this.datKGEBD11.Name = "datKGEBD11";
             this.datKGEBD11.Size = new System.Drawing.Size(80, 23);
@@ -5635,7 +5635,7 @@ namespace Torvoza.Client.Erfassung.UI.DX
             // label94
             // 
             this.label94.AutoSize = true;
-            this.label94.Location = new System.Drawing.Point(405, 35);
+            this.label94.Location = new System.Drawing.Point(380, 35);
             this.label94.Name = "label94";
             this.label94.Size = new System.Drawing.Size(0, 15);
             this.label94.Text = "Wohnsitzstaat";
@@ -5643,7 +5643,7 @@ namespace Torvoza.Client.Erfassung.UI.DX
             // 
             // txtKSTAAT11
             // 
-            this.txtKSTAAT11.Location = new System.Drawing.Point(500, 32);
+            this.txtKSTAAT11.Location = new System.Drawing.Point(470, 32);
             this.txtKSTAAT11.Name = "txtKSTAAT11";
             this.txtKSTAAT11.Size = new System.Drawing.Size(40, 23);
             this.txtKSTAAT11.MaxLength = 3;
@@ -5838,12 +5838,12 @@ namespace Torvoza.Client.Erfassung.UI.DX
             this.label101.Location = new System.Drawing.Point(5, 35);
             this.label101.Name = "label101";
             this.label101.Size = new System.Drawing.Size(0, 15);
-            this.label101.Text = "Versicherungsnummer";
+            this.label101.Text = "Vers.-Nr.";
             this.label101.TabIndex = 4;
             // 
             // txtKVSNR12
             // 
-            this.txtKVSNR12.Location = new System.Drawing.Point(130, 32);
+            this.txtKVSNR12.Location = new System.Drawing.Point(95, 32);
             this.txtKVSNR12.Name = "txtKVSNR12";
             this.txtKVSNR12.Size = new System.Drawing.Size(90, 23);
             this.txtKVSNR12.MaxLength = 10;
@@ -5852,7 +5852,7 @@ namespace Torvoza.Client.Erfassung.UI.DX
             // label102
             // 
             this.label102.AutoSize = true;
-            this.label102.Location = new System.Drawing.Point(230, 35);
+            this.label102.Location = new System.Drawing.Point(195, 35);
             this.label102.Name = "label102";
             this.label102.Size = new System.Drawing.Size(0, 15);
             this.label102.Text = "Geburtsdatum";
@@ -5860,7 +5860,7 @@ namespace Torvoza.Client.Erfassung.UI.DX
             // 
             // datKGEBD12
             // 
-            this.datKGEBD12.Location = new System.Drawing.Point(315, 32);
+            this.datKGEBD12.Location = new System.Drawing.Point(285, 32);
             this.datKGEBD12.Margin = new System.Windows.Forms.Padding(1);
             this.datKGEBD12.Name = "datKGEBD12";
             this.datKGEBD12.Size = new System.Drawing.Size(80, 23);
@@ -5872,7 +5872,7 @@ namespace Torvoza.Client.Erfassung.UI.DX
             // label103
             // 
             this.label103.AutoSize = true;
-            this.label103.Location = new System.Drawing.Point(405, 35);
+            this.label103.Location = new System.Drawing.Point(380, 35);
             this.label103.Name = "label103";
             this.label103.Size = new System.Drawing.Size(0, 15);
             this.label103.Text = "Wohnsitzstaat";
@@ -5880,7 +5880,7 @@ namespace Torvoza.Client.Erfassung.UI.DX
             // 
             // txtKSTAAT12
             // 
-            this.txtKSTAAT12.Location = new System.Drawing.Point(500, 32);
+            this.txtKSTAAT12.Location = new System.Drawing.Point(470, 32);
             this.txtKSTAAT12.Name = "txtKSTAAT12";
             this.txtKSTAAT12.Size = new System.Drawing.Size(40, 23);
             this.txtKSTAAT12.MaxLength = 3;
@@ -6075,12 +6075,12 @@ namespace Torvoza.Client.Erfassung.UI.DX
             this.label110.Location = new System.Drawing.Point(5, 35);
             this.label110.Name = "label110";
             this.label110.Size = new System.Drawing.Size(0, 15);
-            this.label110.Text = "Versicherungsnummer";
+            this.label110.Text = "Vers.-Nr.";
             this.label110.TabIndex = 4;
             // 
             // txtKVSNR13
             // 
-            this.txtKVSNR13.Location = new System.Drawing.Point(130, 32);
+            this.txtKVSNR13.Location = new System.Drawing.Point(95, 32);
             this.txtKVSNR13.Name = "txtKVSNR13";
             this.txtKVSNR13.Size = new System.Drawing.Size(90, 23);
             this.txtKVSNR13.MaxLength = 10;
@@ -6089,7 +6089,7 @@ namespace Torvoza.Client.Erfassung.UI.DX
             // label111
             // 
             this.label111.AutoSize = true;
-            this.label111.Location = new System.Drawing.Point(230, 35);
+            this.label111.Location = new System.Drawing.Point(195, 35);
             this.label111.Name = "label111";
             this.label111.Size = new System.Drawing.Size(0, 15);
             this.label111.Text = "Geburtsdatum";
@@ -6097,7 +6097,7 @@ namespace Torvoza.Client.Erfassung.UI.DX
             // 
             // datKGEBD13
             // 
-            this.datKGEBD13.Location = new System.Drawing.Point(315, 32);
+            this.datKGEBD13.Location = new System.Drawing.Point(285, 32);
             this.datKGEBD13.Margin = new System.Windows.Forms.Padding(1);
             this.datKGEBD13.Name = "datKGEBD13";
             this.datKGEBD13.Size = new System.Drawing.Size(80, 23);
@@ -6109,7 +6109,7 @@ namespace Torvoza.Client.Erfassung.UI.DX
             // label112
             // 
             this.label112.AutoSize = true;
-            this.label112.Location = new System.Drawing.Point(405, 35);
+            this.label112.Location = new System.Drawing.Point(380, 35);
             this.label112.Name = "label112";
             this.label112.Size = new System.Drawing.Size(0, 15);
             this.label112.Text = "Wohnsitzstaat";
@@ -6117,7 +6117,7 @@ namespace Torvoza.Client.Erfassung.UI.DX
             // 
             // txtKSTAAT13
             // 
-            this.txtKSTAAT13.Location = new System.Drawing.Point(500, 32);
+            this.txtKSTAAT13.Location = new System.Drawing.Point(470, 32);
             this.txtKSTAAT13.Name = "txtKSTAAT13";
             this.txtKSTAAT13.Size = new System.Drawing.Size(40, 23);
             this.txtKSTAAT13.MaxLength = 3;
@@ -6312,12 +6312,12 @@ namespace Torvoza.Client.Erfassung.UI.DX
             this.label119.Location = new System.Drawing.Point(5, 35);
             this.label119.Name = "label119";
             this.label119.Size = new System.Drawing.Size(0, 15);
-            this.label119.Text = "Versicherungsnummer";
+            this.label119.Text = "Vers.-Nr.";
             this.label119.TabIndex = 4;
             // 
             // txtKVSNR14
             // 
-            this.txtKVSNR14.Location = new System.Drawing.Point(130, 32);
+            this.txtKVSNR14.Location = new System.Drawing.Point(95, 32);
             this.txtKVSNR14.Name = "txtKVSNR14";
             this.txtKVSNR14.Size = new System.Drawing.Size(90, 23);
             this.txtKVSNR14.MaxLength = 10;
@@ -6326,7 +6326,7 @@ namespace Torvoza.Client.Erfassung.UI.DX
             // label120
             // 
             this.label120.AutoSize = true;
-            this.label120.Location = new System.Drawing.Point(230, 35);
+            this.label120.Location = new System.Drawing.Point(195, 35);
             this.label120.Name = "label120";
             this.label120.Size = new System.Drawing.Size(0, 15);
             this.label120.Text = "Geburtsdatum";
@@ -6334,7 +6334,7 @@ namespace Torvoza.Client.Erfassung.UI.DX
             // 
             // datKGEBD14
             // 
-            this.datKGEBD14.Location = new System.Drawing.Point(315, 32);
+            this.datKGEBD14.Location = new System.Drawing.Point(285, 32);
             this.datKGEBD14.Margin = new System.Windows.Forms.Padding(1);
             this.datKGEBD14.Name = "datKGEBD14";
             this.datKGEBD14.Size = new System.Drawing.Size(80, 23);
@@ -6346,7 +6346,7 @@ namespace Torvoza.Client.Erfassung.UI.DX
             // label121
             // 
             this.label121.AutoSize = true;
-            this.label121.Location = new System.Drawing.Point(405, 35);
+            this.label121.Location = new System.Drawing.Point(380, 35);
             this.label121.Name = "label121";
             this.label121.Size = new System.Drawing.Size(0, 15);
             this.label121.Text = "Wohnsitzstaat";
@@ -6354,7 +6354,7 @@ namespace Torvoza.Client.Erfassung.UI.DX
             // 
             // txtKSTAAT14
             // 
-            this.txtKSTAAT14.Location = new System.Drawing.Point(500, 32);
+            this.txtKSTAAT14.Location = new System.Drawing.Point(470, 32);
             this.txtKSTAAT14.Name = "txtKSTAAT14";
             this.txtKSTAAT14.Size = new System.Drawing.Size(40, 23);
             this.txtKSTAAT14.MaxLength = 3;
@@ -6549,12 +6549,12 @@ namespace Torvoza.Client.Erfassung.UI.DX
             this.label128.Location = new System.Drawing.Point(5, 35);
             this.label128.Name = "label128";
             this.label128.Size = new System.Drawing.Size(0, 15);
-            this.label128.Text = "Versicherungsnummer";
+            this.label128.Text = "Vers.-Nr.";
             this.label128.TabIndex = 4;
             // 
             // txtKVSNR15
             // 
-            this.txtKVSNR15.Location = new System.Drawing.Point(130, 32);
+            this.txtKVSNR15.Location = new System.Drawing.Point(95, 32);
             this.txtKVSNR15.Name = "txtKVSNR15";
             this.txtKVSNR15.Size = new System.Drawing.Size(90, 23);
             this.txtKVSNR15.MaxLength = 10;
@@ -6563,7 +6563,7 @@ namespace Torvoza.Client.Erfassung.UI.DX
             // label129
             // 
             this.label129.AutoSize = true;
-            this.label129.Location = new System.Drawing.Point(230, 35);
+            this.label129.Location = new System.Drawing.Point(195, 35);
             this.label129.Name = "label129";
             this.label129.Size = new System.Drawing.Size(0, 15);
             this.label129.Text = "Geburtsdatum";
@@ -6571,7 +6571,7 @@ namespace Torvoza.Client.Erfassung.UI.DX
             // 
             // datKGEBD15
             // 
-            this.datKGEBD15.Location = new System.Drawing.Point(315, 32);
+            this.datKGEBD15.Location = new System.Drawing.Point(285, 32);
             this.datKGEBD15.Margin = new System.Windows.Forms.Padding(1);
             this.datKGEBD15.Name = "datKGEBD15";
             this.datKGEBD15.Size = new System.Drawing.Size(80, 23);
@@ -6583,7 +6583,7 @@ namespace Torvoza.Client.Erfassung.UI.DX
             // label130
             // 
             this.label130.AutoSize = true;
-            this.label130.Location = new System.Drawing.Point(405, 35);
+            this.label130.Location = new System.Drawing.Point(380, 35);
             this.label130.Name = "label130";
             this.label130.Size = new System.Drawing.Size(0, 15);
             this.label130.Text = "Wohnsitzstaat";
@@ -6591,7 +6591,7 @@ namespace Torvoza.Client.Erfassung.UI.DX
             // 
             // txtKSTAAT15
             // 
-            this.txtKSTAAT15.Location = new System.Drawing.Point(500, 32);
+            this.txtKSTAAT15.Location = new System.Drawing.Point(470, 32);
             this.txtKSTAAT15.Name = "txtKSTAAT15";
             this.txtKSTAAT15.Size = new System.Drawing.Size(40, 23);
             this.txtKSTAAT15.MaxLength = 3;
@@ -7227,7 +7227,7 @@ namespace Torvoza.Client.Erfassung.UI.DX
             // 
             // llaHilfe
             // 
-            this.llaHilfe.Location = new System.Drawing.Point(380, 159);
+            this.llaHilfe.Location = new System.Drawing.Point(330, 159);
             this.llaHilfe.Name = "llaHilfe";
             this.llaHilfe.Size = new System.Drawing.Size(180, 15);
             this.llaHilfe.Text = "Hilfe zur Adresse der Arbeitsstätte";
