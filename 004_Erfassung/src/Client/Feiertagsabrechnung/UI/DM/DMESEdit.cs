@@ -349,7 +349,7 @@ namespace Torvoza.Client.Erfassung.UI.DM
 				string tag = c.Tag as string;
 				if (!string.IsNullOrEmpty(tag))
 				{
-					c.Visible = Array.IndexOf(tag.Split('|'), "*") >= 0 || Array.IndexOf(tag.Split('|'), this._satzArt) >= 0;
+					c.Visible = CheckUtil.Choice("*", tag) > 0 || CheckUtil.Choice(this._satzArt, tag) > 0;
 				}
 				this.SetSatzartVisible(c.Controls);
 			}
