@@ -549,8 +549,7 @@ namespace Torvoza.Client.Erfassung.UI
 			}
 			_fuelle = false;
 
-			if (cboVersTr.Items.Count > 0)
-				cboVersTr.SelectedIndex = 0;
+			SetVstr();
 
 			if (dg != null && DienstgeberChanged != null)
 				DienstgeberChanged(this, EventArgs.Empty);
