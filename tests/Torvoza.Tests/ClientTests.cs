@@ -10,6 +10,7 @@ using Torvoza.Client;
 using Torvoza.Client.Core;
 using Torvoza.Client.Erfassung;
 using Xunit;
+using static Torvoza.Tests.Ui;
 
 namespace Torvoza.Tests
 {
@@ -105,11 +106,6 @@ namespace Torvoza.Tests
 
         private const string GueltigeVsnr = "1237010180";
 
-        private static T Find<T>(Form form, string name) where T : Control
-        {
-            return (T)form.Controls.Find(name, true).Single();
-        }
-
         /// <summary>A new Adressmeldung (DMAVAV) from the main window's menu, filled in and saved.</summary>
         private static Form SaveAdressmeldung(MainForm main)
         {
@@ -119,12 +115,7 @@ namespace Torvoza.Tests
             Form form = Application.OpenForms.Cast<Form>().Last();
             Application.DoEvents();
 
-            Find<TextBox>(form, "txtVSNR").Text = GueltigeVsnr;
-            Find<TextBox>(form, "txtWKFZ").Text = "D";
-            Find<TextBox>(form, "txtPLZL").Text = "80331";
-            Find<TextBox>(form, "txtWORT").Text = "München";
-            Find<TextBox>(form, "txtWSTR").Text = "Marienplatz";
-            Find<TextBox>(form, "txtWHNR").Text = "1";
+            FormsTests.FillAddress(form, GueltigeVsnr);
             Find<ToolStrip>(form, "tsForm").Items.Cast<ToolStripItem>().Single(i => i.Name == "tsbSave").PerformClick();
             Application.DoEvents();
             return form;

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Concurrent;
+using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
 using Torvoza.Client.Controls;
@@ -48,6 +49,17 @@ namespace Torvoza.Tests
             Application.DoEvents();
             to.Focus();
             Application.DoEvents();
+        }
+
+        public static T Find<T>(Control form, string name) where T : Control
+        {
+            return (T)form.Controls.Find(name, true).Single();
+        }
+
+        /// <summary>The input errors a form lists below its content</summary>
+        public static string Errors(Form form)
+        {
+            return string.Join("\n", Find<ListBox>(form, "lstErrors").Items.Cast<string>());
         }
     }
 

@@ -5,6 +5,7 @@ using Torvoza.Client.Core;
 using Torvoza.Client.Erfassung;
 using Torvoza.Client.Erfassung.UI.DM;
 using Xunit;
+using static Torvoza.Tests.Ui;
 
 namespace Torvoza.Tests
 {
@@ -23,11 +24,6 @@ namespace Torvoza.Tests
             return dv;
         }
 
-        private static T Find<T>(Form form, string name) where T : Control
-        {
-            return (T)form.Controls.Find(name, true).Single();
-        }
-
         private static ToolStripItem Item(Form form, string name)
         {
             ToolStripItem[] items = Find<ToolStrip>(form, "tsForm").Items.Cast<ToolStripItem>().ToArray();
@@ -35,12 +31,7 @@ namespace Torvoza.Tests
             return items.Single(i => i.Name == name);
         }
 
-        private static string Errors(Form form)
-        {
-            return string.Join("\n", Find<ListBox>(form, "lstErrors").Items.Cast<string>());
-        }
-
-        private static void FillAddress(Form form, string vsnr)
+        internal static void FillAddress(Form form, string vsnr)
         {
             Find<TextBox>(form, "txtVSNR").Text = vsnr;
             Find<TextBox>(form, "txtWKFZ").Text = "D";

@@ -9,6 +9,7 @@ using Torvoza.Client.Erfassung.UI;
 using Torvoza.Client.Erfassung.UI.DM;
 using Torvoza.Client.Erfassung.UI.DX;
 using Xunit;
+using static Torvoza.Tests.Ui;
 
 namespace Torvoza.Tests
 {
@@ -30,11 +31,6 @@ namespace Torvoza.Tests
             return dv;
         }
 
-        private static T Find<T>(Control form, string name) where T : Control
-        {
-            return (T)form.Controls.Find(name, true).Single();
-        }
-
         private static void Select(ComboBox cbo, string code)
         {
             cbo.SelectedItem = cbo.Items.Cast<Code>().Single(c => c.CodeValue == code);
@@ -48,11 +44,6 @@ namespace Torvoza.Tests
         private static ToolStripItem Item(Control form, string toolStrip, string name)
         {
             return Find<ToolStrip>(form, toolStrip).Items[name];
-        }
-
-        private static string Errors(Form form)
-        {
-            return string.Join("\n", Find<ListBox>(form, "lstErrors").Items.Cast<string>());
         }
 
         /// <summary>Runs on the window thread in the culture the client runs in (de-AT)</summary>
