@@ -182,7 +182,7 @@ namespace Torvoza.Tests
             Assert.Empty(ts.GetTarifgruppen());
         }
 
-        private static int NewAV(string projekt, Dienstgeber dg, DgVstr dv, string vsnr, string strasse)
+        internal static int NewAV(string projekt, Dienstgeber dg, DgVstr dv, string vsnr, string strasse)
         {
             DXBase av = projekt == "DM"
                 ? (DXBase)new DMAV { VSNR = vsnr, WSTR = strasse, WORT = "Wien", PLZL = "1010", WKFZ = "A" }
@@ -195,7 +195,7 @@ namespace Torvoza.Tests
             return av.Id;
         }
 
-        private static Meldung NewReport(string projekt, string art, int referenzId, Dienstgeber dg, DgVstr dv)
+        internal static Meldung NewReport(string projekt, string art, int referenzId, Dienstgeber dg, DgVstr dv)
         {
             Meldung m = new Meldung { Art = projekt + art, ReferenzId = referenzId, DienstgeberId = dg.DienstgeberId, DgVstrId = dv.DgVstrId,
                                       VSTR = dv.VSTR, Bezeichnung = art, Anlegedatum = DateTime.Now };
