@@ -5,9 +5,12 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Text;
+using System.Windows.Forms;
 using System.Xml;
+using Torvoza.Client.Controls;
 using Torvoza.Client.Core;
 using Torvoza.Client.Erfassung;
+using Torvoza.Client.Erfassung.UI;
 using Torvoza.Client.Erfassung.Tasy;
 using Torvoza.Client.Erfassung.TasyXml;
 using Xunit;
@@ -180,6 +183,38 @@ namespace Torvoza.Tests
 
             ts.SetCheckDate(12, 2019);
             Assert.Empty(ts.GetTarifgruppen());
+        }
+
+        // DnImExDialog exports a saved employee to its fixed-length file and imports that file again (anew, as
+        // the dialog's default): the names come back without the padding of their fields, a blank field empty.
+        [Fact]
+        public void EmployeeImportReadsTheExportedFileWithoutThePadding()
+        {
+            string folder = TestDb.Create();
+            Dienstgeber dg = new Dienstgeber { Art = "DM", DGNA = "Muster GmbH" };
+            dg.Save();
+            DgVstr dv = new DgVstr { DienstgeberId = dg.DienstgeberId, VSTR = "11", DGNR = "1234567" };
+            dv.Save();
+            new Dienstnehmer { DienstgeberId = dg.DienstgeberId, DgVstrId = dv.DgVstrId, VSNR = "1237010180", FANA = "Lechner", VONA = "Maria", GESL = "2" }.Save();
+            string file = Path.Combine(folder, "dienstnehmer.txt");
+
+            foreach (string button in new[] { "rbExport", "rbImport" })
+                Ui.Run(() =>
+                {
+                    DnImExDialog dialog = new DnImExDialog("DM");
+                    dialog.Show();
+                    Ui.Find<RadioEdit>(dialog, button).Checked = true;
+                    Ui.Find<TextBox>(dialog, "txtFile").Text = file;
+                    Timer ok = new Timer { Interval = 50 };     // closes the message "Dienstnehmer wurden exportiert!"
+                    ok.Tick += (s, e) => Application.OpenForms.Cast<Form>().LastOrDefault(f => f != dialog)?.Close();
+                    ok.Start();
+                    Ui.Find<ImageButton>(dialog, "btnOk").PerformClick();
+                    ok.Stop();
+                    Assert.True(dialog.IsDisposed);
+                });
+
+            Dienstnehmer dn = Dienstnehmer.LoadByDienstgeberId(dg.DienstgeberId).Cast<Dienstnehmer>().Single();
+            Assert.Equal(new[] { "Lechner", "Maria", "" }, new[] { dn.FANA, dn.VONA, dn.FNA1 });
         }
 
         internal static int NewAV(string projekt, Dienstgeber dg, DgVstr dv, string vsnr, string strasse)

@@ -204,24 +204,24 @@ namespace Torvoza.Client.Erfassung.UI
 					line = line.PadRight( 720 );
 				// SATZ LESEN
 				string vstr = line.Substring( 0, 2 );		// VSTR
-				string wobd = line.Substring( 2, 12 );		// WOBD
-				string vsnr = line.Substring( 14, 10 );	// VSNR
-				string gebd = line.Substring( 24, 8 );		// GEBD
-				string fana = line.Substring( 32, 70 );		// FANA
-				string fna1 = line.Substring( 172, 70 );	// FNA1
-				string vona = line.Substring( 312, 70 );	// VONA
-				string akgr = line.Substring( 452, 30 );	// AKGR
-				string akg2 = line.Substring( 482, 30 );	// AKG2
-				string wkfz = line.Substring( 512, 3 );		// WKFZ
-				string plzl = line.Substring( 515, 9 );		// PLZL
-				string wort = line.Substring( 524, 40 );	// WORT
-				string stra = line.Substring( 564, 50 );	// STRA
-				string stsl = line.Substring( 614, 3 );		// STSL
+				string wobd = line.Substring( 2, 12 ).TrimEnd();		// WOBD
+				string vsnr = line.Substring( 14, 10 ).TrimEnd();	// VSNR
+				string gebd = line.Substring( 24, 8 ).TrimEnd();		// GEBD
+				string fana = line.Substring( 32, 70 ).TrimEnd();		// FANA
+				string fna1 = line.Substring( 172, 70 ).TrimEnd();	// FNA1
+				string vona = line.Substring( 312, 70 ).TrimEnd();	// VONA
+				string akgr = line.Substring( 452, 30 ).TrimEnd();	// AKGR
+				string akg2 = line.Substring( 482, 30 ).TrimEnd();	// AKG2
+				string wkfz = line.Substring( 512, 3 ).TrimEnd();		// WKFZ
+				string plzl = line.Substring( 515, 9 ).TrimEnd();		// PLZL
+				string wort = line.Substring( 524, 40 ).TrimEnd();	// WORT
+				string stra = line.Substring( 564, 50 ).TrimEnd();	// STRA
+				string stsl = line.Substring( 614, 3 ).TrimEnd();		// STSL
 				string adat = line.Substring( 617, 8 );		// ADAT
-				string gesl = line.Substring( 655, 1 );		// GESL
-				string bkfz = line.Substring( 668, 3 );		// BKFZ
-				string bplz = line.Substring( 671, 9 );		// BPLZ
-				string bort = line.Substring( 680, 40 );	// BORT
+				string gesl = line.Substring( 655, 1 ).TrimEnd();		// GESL
+				string bkfz = line.Substring( 668, 3 ).TrimEnd();		// BKFZ
+				string bplz = line.Substring( 671, 9 ).TrimEnd();		// BPLZ
+				string bort = line.Substring( 680, 40 ).TrimEnd();	// BORT
 
 				// SATZ PRUEFEN
 				// - Versicherungsträger prüfen
