@@ -418,10 +418,12 @@ namespace Torvoza.Tests
                 Open(select);
                 Find<Button>(select, "btnAddDn").PerformClick();
                 Assert.Equal(new[] { "DienstnehmerEdit" }, seen);
-                select.Close();
+                Assert.Equal(DialogResult.OK, select.DialogResult);     // the new employee is handed on
+                selected = select.SelectedDn;
             });
 
             Dienstnehmer dn = Dienstnehmer.LoadByDienstgeberId(dv.DienstgeberId).Cast<Dienstnehmer>().Single();
+            Assert.Equal(dn.DienstnehmerId, selected.DienstnehmerId);
             Assert.Equal("Huber", dn.FANA);
             Assert.Equal("B001", dn.TAGR);
             Assert.Equal(dv.DgVstrId, dn.DgVstrId);

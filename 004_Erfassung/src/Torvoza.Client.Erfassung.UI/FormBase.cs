@@ -296,9 +296,10 @@ namespace Torvoza.Client.Erfassung.UI
 			return true;
 		}
 
-		/// <summary>Speichern; das abgeleitete Fenster schreibt danach mit WriteJournal</summary>
+		/// <summary>Speichern; das abgeleitete Fenster schreibt danach mit WriteJournal (mit ShowDialog gezeigt gibt es OK zurück)</summary>
 		protected virtual void Save()
 		{
+			DialogResult = DialogResult.OK;
 		}
 
 		/// <summary>Schließt das Fenster ohne zu speichern</summary>
