@@ -65,6 +65,7 @@ namespace Torvoza.Client.Erfassung.UI
             bool isStorno;
             int newIdx;
 
+            _cellChanging = true;
             foreach (DXMBBM origMeldung in _oldMb.Meldungen)
             {
                 isStorno = origMeldung.SART.StartsWith("R");
@@ -81,6 +82,7 @@ namespace Torvoza.Client.Erfassung.UI
 
                 grvMeldungen.Rows[newIdx].Tag = origMeldung;
             }
+            _cellChanging = false;
 
             CheckCopyEnabled();
         }

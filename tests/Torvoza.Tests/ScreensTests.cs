@@ -396,11 +396,55 @@ namespace Torvoza.Tests
         }
 
         [Fact]
+        public void MbgmIsCopiedToAnotherMonthWithTheChosenLines()
+        {
+            TestDb.Create();
+            DgVstr dv = NeuerDienstgeber("11");
+            DienstnehmerMitTarif(dv);
+            DienstnehmerMitTarif(dv);
+
+            Run(() =>
+            {
+                DXMBEdit form = Open(new DXMBEdit(null, "DMMBPS"));
+                Find<NumericEdit>(form, "numBZRM_M").ValueInt32 = 2;
+                Find<NumericEdit>(form, "numBZRM_J").ValueInt32 = 2025;
+                Dialogs(When<TasyWizzard>(w => Find<Button>(w, "btnOK").PerformClick()));
+                Item(form, "tsBM", "tbBMAssistent").PerformClick();
+                Save(form);
+                AssertClosed(form);
+            });
+            Meldung meldung = Meldung.LoadAll().Cast<Meldung>().Single();
+
+            Run(() =>
+            {
+                List<string> seen = Dialogs(When<MBGMCopyDialog>(d =>
+                {
+                    DataGridView grid = Find<DataGridView>(d, "grvMeldungen");
+                    Assert.Equal(2, grid.Rows.Count);
+                    grid.Rows[1].Cells[0].Value = "0";
+                    Find<NumericEdit>(d, "numBZRM_M").ValueInt32 = 3;
+                    Find<Button>(d, "btnOK").PerformClick();
+                }));
+                Assert.Equal(DialogResult.OK, new MBGMCopyDialog(meldung, meldung.Art.Substring(0, 2)).ShowDialog());
+                Assert.Equal(new[] { "MBGMCopyDialog" }, seen);
+            });
+
+            Meldung copy = Meldung.LoadAll().Cast<Meldung>().Single(m => m.MeldungId != meldung.MeldungId);
+            Assert.Equal("DMMBPS", copy.Art);
+            Assert.Equal("03 / 2025", copy.Bezeichnung);
+            DXMB mb = DXMB.Load(copy.ReferenzId);
+            Assert.Equal("032025", mb.BZRM);
+            Assert.Equal("G1", mb.Meldungen.Cast<DXMBBM>().Single().SART);
+            Assert.Equal(2, DXMB.Load(meldung.ReferenzId).Meldungen.Count);
+        }
+
+        [Fact]
         public void NewEmployeeFromTheSelectionIsSavedAndOpensAgainWithItsTariffDialogs()
         {
             TestDb.Create();
             DgVstr dv = NeuerDienstgeber("11");
 
+            Dienstnehmer selected = null;
             Run(() =>
             {
                 DnSelect select = new DnSelect("DM", dv.DienstgeberId, dv.DgVstrId, true);
