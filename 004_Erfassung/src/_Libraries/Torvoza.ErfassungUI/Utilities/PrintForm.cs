@@ -501,6 +501,13 @@ namespace Torvoza.Client.Erfassung.UI
   
 			Point[] pts = GeneratePrintingOffsets(rMargins);
 
+			// Mono (libgdiplus) setzt Text ohne die Seiteneinheit (1/100 Zoll) in Punkt: Linien und Text gleich umrechnen
+			if (Type.GetType("Mono.Runtime") != null)
+			{
+				e.Graphics.PageUnit = GraphicsUnit.Point;
+				e.Graphics.Transform = new System.Drawing.Drawing2D.Matrix(0.72f, 0, 0, 0.72f, 0, 0);
+			}
+
 			e.Graphics.SetClip (rMargins);
   			
 			Point ptOffset = new Point(-pts[_currentPageIndex].X, -pts[_currentPageIndex].Y);

@@ -98,6 +98,10 @@ namespace Torvoza.Client.Erfassung.UI
 			string line = null;
 			float leftMargin, topMargin;
 
+			// Mono (libgdiplus) setzt Text ohne die Seiteneinheit (1/100 Zoll) in Punkt
+			if (Type.GetType("Mono.Runtime") != null)
+				ev.Graphics.Transform = new System.Drawing.Drawing2D.Matrix(0.72f, 0, 0, 0.72f, 0, 0);
+
 			Rectangle r = ev.MarginBounds;
 
 			leftMargin=r.Left;
