@@ -1,5 +1,8 @@
 using System;
+using System.Drawing.Printing;
+using System.IO;
 using System.Linq;
+using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using Torvoza.Client.Core;
 using Torvoza.Client.Erfassung;
@@ -49,7 +52,7 @@ namespace Torvoza.Tests
             return form;
         }
 
-        /// <summary>Answers the next dialog the form opens (template name or choice) with OK.</summary>
+        /// <summary>Answers the next dialog the form opens (template name, choice or print) with OK.</summary>
         private static void AnswerDialog(string title, Action<Form> fill)
         {
             Timer timer = new Timer { Interval = 50 };
@@ -107,16 +110,21 @@ namespace Torvoza.Tests
             Assert.Equal(m.REFN, av.REFW);
         }
 
-        [Fact]
-        public void SavedReportOpensWithItsValuesAndIsSavedInPlace()
+        private static Meldung SavedAdressmeldung(DgVstr dv)
         {
-            TestDb.Create();
-            DgVstr dv = NeuerDienstgeber();
             DMAV av = new DMAV { DienstgeberId = dv.DienstgeberId, DgVstrId = dv.DgVstrId, VSTR = "05", SART = "AV",
                 VSNR = GueltigeVsnr, WKFZ = "D", PLZL = "80331", WORT = "München", WSTR = "Marienplatz", WHNR = "1", WTUR = "" };
             av.Save();
             Meldung m = new Meldung { Art = "DMAVAV", ReferenzId = av.Id, VSNR = GueltigeVsnr, DienstgeberId = dv.DienstgeberId, DgVstrId = dv.DgVstrId, VSTR = "05" };
             m.Save();
+            return m;
+        }
+
+        [Fact]
+        public void SavedReportOpensWithItsValuesAndIsSavedInPlace()
+        {
+            TestDb.Create();
+            Meldung m = SavedAdressmeldung(NeuerDienstgeber());
 
             Ui.Run(() =>
             {
@@ -132,8 +140,37 @@ namespace Torvoza.Tests
 
             Meldung saved = Meldung.LoadAll().Cast<Meldung>().Single();
             Assert.Equal(m.MeldungId, saved.MeldungId);
-            Assert.Equal(av.Id, saved.ReferenzId);
-            Assert.Equal("Passau", DMAV.Load(av.Id).WORT);
+            Assert.Equal(m.ReferenzId, saved.ReferenzId);
+            Assert.Equal("Passau", DMAV.Load(m.ReferenzId).WORT);
+        }
+
+        [DllImport("libc")] private static extern uint getuid();
+        [DllImport("libc")] private static extern IntPtr getpwuid(uint uid);
+        private struct Passwd { public string Name, Password; public uint Uid, Gid; public string Gecos, Dir, Shell; }
+
+        [Fact]
+        public void SavedReportIsPrintedAsPdfByThePrinterStandIn()
+        {
+            Assert.True(PrinterSettings.InstalledPrinters.Cast<string>().Contains("PDF"),
+                "no printer queue PDF: cupsd is not running or lacks the queue (README, stand-ins)");
+            // cups-pdf writes into ~/PDF of the printing user as the system knows it, not $HOME
+            DirectoryInfo pdfs = new DirectoryInfo(Path.Combine(Marshal.PtrToStructure<Passwd>(getpwuid(getuid())).Dir, "PDF"));
+            DateTime start = DateTime.Now.AddSeconds(-1);
+            TestDb.Create();
+            Meldung m = SavedAdressmeldung(NeuerDienstgeber());
+
+            Ui.Run(() =>
+            {
+                DMAVEdit form = Open(Meldung.Load(m.MeldungId), "DMAVAV");
+                AnswerDialog("Print", d => { });
+                Item(form, "tsbPrint").PerformClick();
+                form.Close();
+            });
+
+            Func<bool> landed = () => { pdfs.Refresh(); return pdfs.Exists && pdfs.GetFiles("*.pdf").Any(f => f.LastWriteTime >= start && f.Length > 0); };
+            for (int i = 0; i < 300 && !landed(); i++)
+                System.Threading.Thread.Sleep(100);
+            Assert.True(landed(), "no new PDF in " + pdfs.FullName);
         }
 
         [Fact]
