@@ -133,7 +133,7 @@ namespace Torvoza.Client
             {
                 string p = projekt;
                 mnuStamm.DropDownItems.Add("Dienstnehmer (" + p + ") ...", null, (s, e) => SelectDienstnehmer(p));
-                mnuStamm.DropDownItems.Add("Neuer Dienstnehmer (" + p + ") ...", null, (s, e) => ShowForm(new DienstnehmerEdit(null, p)));
+                mnuStamm.DropDownItems.Add("Neuer Dienstnehmer (" + p + ") ...", null, (s, e) => { if (!OhneDienstgeber(p)) ShowForm(new DienstnehmerEdit(null, p)); });
             }
 
             var mnuImport = new ToolStripMenuItem("&Import");
@@ -250,6 +250,7 @@ namespace Torvoza.Client
 
         private Form ShowMeldungForm(Meldung meldung, string art)
         {
+            if (OhneDienstgeber(art)) return null;
             Helper.ActiveMeldung = art;
             Form form = CreateMeldungForm(meldung, art);
             if (form == null) return null;
@@ -306,6 +307,20 @@ namespace Torvoza.Client
         }
 
         /// <summary>
+        /// Die Dienstnehmer und die mBGM des DB lesen den Dienstgeber ihres Projekts: gibt es noch keinen,
+        /// wird ihre Maske nicht geöffnet, sondern gemeldet, dass zuerst ein Dienstgeber anzulegen ist.
+        /// </summary>
+        private static bool OhneDienstgeber(string art)
+        {
+            string projekt = art.Substring(0, 2);
+            if (art.Length > 2 && !art.StartsWith("DBMB") || (projekt == "DB" ? Dienstgeber.LoadAllDB() : Dienstgeber.LoadAllDM()).Count > 0)
+                return false;
+            MessageBox.Show("Es sind noch keine Dienstgeber (" + projekt + ") angelegt!\nBitte legen Sie zuerst einen Dienstgeber (" + projekt + ") an.",
+                            "Keine Dienstgeber", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            return true;
+        }
+
+        /// <summary>
         /// Zeigt eine Maske; nach dem Schließen wird das Journal neu geladen.
         /// </summary>
         private void ShowForm(Form form)
@@ -330,6 +345,7 @@ namespace Torvoza.Client
 
         private void SelectDienstnehmer(string projekt)
         {
+            if (OhneDienstgeber(projekt)) return;
             var dlg = new DnSelect(projekt, 0, 0, false);
             if (dlg.ShowDialog(this) == DialogResult.OK && dlg.SelectedDn != null)
                 ShowForm(new DienstnehmerEdit(dlg.SelectedDn, projekt));

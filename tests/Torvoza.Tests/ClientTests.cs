@@ -71,17 +71,49 @@ namespace Torvoza.Tests
             return ((ToolStripMenuItem)item).DropDownItems.OfType<ToolStripMenuItem>().ToArray();
         }
 
+        /// <summary>
+        /// Runs the action and hands each modal window it opens, a message box too, to handle, which is to close it;
+        /// returns the titles of the windows handled.
+        /// </summary>
+        private static string[] Dialogs(Action action, Action<Form> handle)
+        {
+            var handled = new System.Collections.Generic.List<Form>();
+            var timer = new System.Windows.Forms.Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                Form top = Application.OpenForms.Cast<Form>().LastOrDefault();
+                if (top == null || !top.Modal || !top.Visible || handled.Contains(top)) return;
+                handled.Add(top);
+                handle(top);
+            };
+            timer.Start();
+            try { action(); }
+            finally { timer.Stop(); }
+            return handled.Select(f => f.Text).ToArray();
+        }
+
         [Fact]
         public void NewReportOfEachBestandOpensItsForm()
         {
             TestDb.Create();
-            NeueDienstgeber();
 
             Ui.Run(() =>
             {
                 MainForm main = new MainForm();
                 main.Show();
                 ToolStripItem neu = main.MainMenuStrip.Items.Cast<ToolStripItem>().Single(i => i.Text == "&Neue Meldung");
+                ToolStripItem stamm = main.MainMenuStrip.Items.Cast<ToolStripItem>().Single(i => i.Text == "&Stammdaten");
+                // without a Dienstgeber of their project, the DB mBGM and the Dienstnehmer do not open but say so
+                var ohneDienstgeber = SubItems(stamm).Where(i => i.Text.Contains("Dienstnehmer"))
+                                      .Concat(SubItems(SubItems(SubItems(neu)[1]).Single(i => i.Text.StartsWith("MB"))));
+                foreach (ToolStripMenuItem item in ohneDienstgeber)
+                {
+                    int before = Application.OpenForms.Count;
+                    Assert.Equal(new[] { "Keine Dienstgeber" }, Dialogs(item.PerformClick, f => f.Close()));
+                    Assert.True(Application.OpenForms.Count == before, item.Text + ": Maske ohne Dienstgeber geöffnet");
+                }
+                NeueDienstgeber();
+
                 // each Bestand opens one form; the Lohnzettel and Mitteilungen (LF) one for each Satzart
                 var satzarten = SubItems(neu).SelectMany(SubItems).SelectMany(b => SubItems(b).Take(b.Text.StartsWith("LF") ? 6 : 1));
                 var opened = new System.Collections.Generic.List<string>();
