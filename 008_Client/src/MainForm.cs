@@ -359,6 +359,12 @@ namespace Torvoza.Client
         {
             var dlg = new DatentraegerDialog(projekt);
             if (dlg.ShowDialog(this) != DialogResult.OK) return;
+            if (dlg.DtrFile == "")
+            {
+                MessageBox.Show("Geben Sie den Pfad und Dateinamen an, unter dem die Datenträgerdatei gespeichert werden soll.", "Fehlender Dateiname",
+                                MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
 
             var dtr = new Datentraeger();
             ArrayList problems = WriteDatentraeger(dtr, projekt, dlg.UVST, dlg.DtrFile);

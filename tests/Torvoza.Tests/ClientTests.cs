@@ -211,6 +211,20 @@ namespace Torvoza.Tests
                 string[] lines = File.ReadAllLines(dlg.DtrFile, System.Text.Encoding.GetEncoding(1252));
                 Assert.Single(lines, l => l.Contains(GueltigeVsnr) && l.Contains("München"));
                 dlg.Dispose();
+
+                // with the file name emptied, the step writes nothing and says that a file name is needed
+                ToolStripItem dtrMenu = main.MainMenuStrip.Items.Cast<ToolStripItem>().Single(i => i.Text == "Da&tenträger");
+                string[] seen = Dialogs(SubItems(dtrMenu)[0].PerformClick, f =>
+                {
+                    if (f.Name == "DatentraegerDialog")
+                    {
+                        Find<TextBox>(f, "txtDtrFile").Text = "";
+                        Find<Button>(f, "btnOk").PerformClick();
+                    }
+                    else f.Close();
+                });
+                Assert.Equal(new[] { "Datenträger erstellen", "Fehlender Dateiname" }, seen);
+                Assert.Single(Directory.GetFiles(Path.Combine(folder, "senden")));
                 main.Close();
             });
         }
