@@ -119,7 +119,6 @@ namespace Torvoza.Client
             mnuMeldung.DropDownItems.Add("&Suchen ...", null, (s, e) => FindMeldung());
             mnuMBGMCopy = new ToolStripMenuItem("mBGM &kopieren ...", null, (s, e) => CopyMBGM()) { Enabled = false };
             mnuMeldung.DropDownItems.Add(mnuMBGMCopy);
-            mnuMeldung.DropDownItems.Add("Journal &drucken ...", null, (s, e) => new PrintForm(lvMeldungen, lvMeldungen.Height, Text).Print());
             mnuMeldung.DropDownItems.Add("&Aktualisieren", null, (s, e) => LoadMeldungen());
             mnuMeldung.DropDownItems.Add(new ToolStripSeparator());
             mnuMeldung.DropDownItems.Add("&Beenden", null, (s, e) => Close());
