@@ -71,7 +71,7 @@ namespace Torvoza.Client.Erfassung.UI
                 isStorno = origMeldung.SART.StartsWith("R");
 
                 origMeldung.CopySelected = !isStorno;
-                newIdx = grvMeldungen.Rows.Add(origMeldung.CopySelected ? "1" : "0", "0", origMeldung.Name, origMeldung.VSNR, DMCodes.MAGR[origMeldung.SART].LongDescription, origMeldung.VSUM.ToString("N2"));
+                newIdx = grvMeldungen.Rows.Add(origMeldung.CopySelected, false, origMeldung.Name, origMeldung.VSNR, DMCodes.MAGR[origMeldung.SART].LongDescription, origMeldung.VSUM.ToString("N2"));
 
                 if (isStorno)
                 {
@@ -187,7 +187,7 @@ namespace Torvoza.Client.Erfassung.UI
                 if (checkCell != null)
                 {
                     var meldung = grvMeldungen.Rows[row].Tag as DXMBBM;
-                    meldung.CopySelected = checkCell.Value.ToString() != "0";
+                    meldung.CopySelected = (bool)checkCell.Value;
 
                     // If is unchecked, force unchecked for Storno
                     if (!meldung.CopySelected)
@@ -196,8 +196,8 @@ namespace Torvoza.Client.Erfassung.UI
 
                         if (chkColSt != null)
                         {
-                            chkColSt.Value = "0";
-                            grvMeldungen.Rows[row].Cells[1].Value = "0";
+                            chkColSt.Value = false;
+                            grvMeldungen.Rows[row].Cells[1].Value = false;
                             meldung.CopyToStorno = false;
                         }
                     }
@@ -214,14 +214,14 @@ namespace Torvoza.Client.Erfassung.UI
                 if (checkCell != null)
                 {
                     var meldung = grvMeldungen.Rows[row].Tag as DXMBBM;
-                    meldung.CopyToStorno = checkCell.Value.ToString() != "0";
+                    meldung.CopyToStorno = (bool)checkCell.Value;
 
                     // Is no selected, force selected
                     if (meldung.CopyToStorno)
                     {
                         var chkColKo = grvMeldungen.Rows[row].Cells[0] as DataGridViewCheckBoxCell;
-                        chkColKo.Value = "1";
-                        grvMeldungen.Rows[row].Cells[0].Value = "1";
+                        chkColKo.Value = true;
+                        grvMeldungen.Rows[row].Cells[0].Value = true;
                         meldung.CopySelected = true;
                     }
 
@@ -239,7 +239,7 @@ namespace Torvoza.Client.Erfassung.UI
                 var meldung = grvMeldungen.Rows[i].Tag as DXMBBM;
                 meldung.CopySelected = true;
 
-                grvMeldungen.Rows[i].Cells[0].Value = "1";
+                grvMeldungen.Rows[i].Cells[0].Value = true;
             }
 
             CheckCopyEnabled();
@@ -252,7 +252,7 @@ namespace Torvoza.Client.Erfassung.UI
                 var meldung = grvMeldungen.Rows[i].Tag as DXMBBM;
                 meldung.CopySelected = false;
 
-                grvMeldungen.Rows[i].Cells[0].Value = "0";
+                grvMeldungen.Rows[i].Cells[0].Value = false;
             }
 
             CheckCopyEnabled();
@@ -381,23 +381,19 @@ namespace Torvoza.Client.Erfassung.UI
             // colSelected
             // 
             this.colSelected.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.colSelected.FalseValue = "0";
             this.colSelected.FillWeight = 10F;
             this.colSelected.HeaderText = "Kopieren?";
             this.colSelected.MinimumWidth = 70;
             this.colSelected.Name = "colSelected";
-            this.colSelected.TrueValue = "1";
             // 
             // colStorno
             // 
             this.colStorno.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.colStorno.FalseValue = "0";
             this.colStorno.FillWeight = 10F;
             this.colStorno.HeaderText = "Als Storno?";
             this.colStorno.MinimumWidth = 50;
             this.colStorno.Name = "colStorno";
             this.colStorno.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.colStorno.TrueValue = "1";
             // 
             // colText
             // 

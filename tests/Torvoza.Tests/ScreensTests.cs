@@ -420,8 +420,14 @@ namespace Torvoza.Tests
                 List<string> seen = Dialogs(When<MBGMCopyDialog>(d =>
                 {
                     DataGridView grid = Find<DataGridView>(d, "grvMeldungen");
-                    Assert.Equal(2, grid.Rows.Count);
-                    grid.Rows[1].Cells[0].Value = "0";
+                    Assert.Equal(new object[] { true, true }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].FormattedValue));
+                    // a click on the box of the second line takes it out, then the month is typed
+                    System.Drawing.Rectangle box = grid.GetCellDisplayRectangle(0, 1, false);
+                    MouseEventArgs click = new MouseEventArgs(MouseButtons.Left, 1, box.X + box.Width / 2, box.Y + box.Height / 2, 0);
+                    grid.Focus();
+                    foreach (string handler in new[] { "OnMouseDown", "OnMouseUp", "OnMouseClick" })
+                        typeof(DataGridView).GetMethod(handler, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(grid, new object[] { click });
+                    Find<NumericEdit>(d, "numBZRM_M").Focus();
                     Find<NumericEdit>(d, "numBZRM_M").ValueInt32 = 3;
                     Find<Button>(d, "btnOK").PerformClick();
                 }));
