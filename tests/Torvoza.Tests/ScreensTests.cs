@@ -385,13 +385,18 @@ namespace Torvoza.Tests
             DXMBTB tb = bm.Tarifbloecke.Cast<DXMBTB>().Single();
             Assert.Equal("B001", tb.TAGR);
             Assert.Equal(37.45m, tb.Verrechnungsbasen[0].Verrechnungspositionen[0].VPTA);
+            tb.Delete();
 
             Run(() =>
             {
                 DXMBEdit form = Open(new DXMBEdit(Meldung.Load(m.MeldungId), m.Art));
                 Assert.Equal(2, Find<NumericEdit>(form, "numBZRM_M").ValueInt32);
                 Assert.Equal("Huber-Berger Anna", Find<ListView>(form, "lvBM").Items[0].Text);
+
+                // a line without tariffs is not saved: the error is listed, the form stays open
                 Save(form);
+                Assert.Equal("mBGM-Meldung für VSNR " + Vsnr + " enthält keine Tarife", Errors(form));
+                form.Dispose();
             });
         }
 

@@ -704,6 +704,8 @@ namespace Torvoza.Client.Erfassung.UI
 		protected void SetError(string message, Control c)
 		{
 			_fehler.Add(message);
+			if (c == null)
+				return;
 			if (!_markiert.ContainsKey(c))
 				_markiert.Add(c, c.BackColor);
 			c.BackColor = Color.LightSalmon;
