@@ -385,13 +385,18 @@ namespace Torvoza.Tests
             DXMBTB tb = bm.Tarifbloecke.Cast<DXMBTB>().Single();
             Assert.Equal("B001", tb.TAGR);
             Assert.Equal(37.45m, tb.Verrechnungsbasen[0].Verrechnungspositionen[0].VPTA);
+            tb.Delete();
 
             Run(() =>
             {
                 DXMBEdit form = Open(new DXMBEdit(Meldung.Load(m.MeldungId), m.Art));
                 Assert.Equal(2, Find<NumericEdit>(form, "numBZRM_M").ValueInt32);
                 Assert.Equal("Huber-Berger Anna", Find<ListView>(form, "lvBM").Items[0].Text);
+
+                // a line without tariffs is not saved: the error is listed, the form stays open
                 Save(form);
+                Assert.Equal("mBGM-Meldung für VSNR " + Vsnr + " enthält keine Tarife", Errors(form));
+                form.Dispose();
             });
         }
 
@@ -420,8 +425,14 @@ namespace Torvoza.Tests
                 List<string> seen = Dialogs(When<MBGMCopyDialog>(d =>
                 {
                     DataGridView grid = Find<DataGridView>(d, "grvMeldungen");
-                    Assert.Equal(2, grid.Rows.Count);
-                    grid.Rows[1].Cells[0].Value = "0";
+                    Assert.Equal(new object[] { true, true }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].FormattedValue));
+                    // a click on the box of the second line takes it out, then the month is typed
+                    System.Drawing.Rectangle box = grid.GetCellDisplayRectangle(0, 1, false);
+                    MouseEventArgs click = new MouseEventArgs(MouseButtons.Left, 1, box.X + box.Width / 2, box.Y + box.Height / 2, 0);
+                    grid.Focus();
+                    foreach (string handler in new[] { "OnMouseDown", "OnMouseUp", "OnMouseClick" })
+                        typeof(DataGridView).GetMethod(handler, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(grid, new object[] { click });
+                    Find<NumericEdit>(d, "numBZRM_M").Focus();
                     Find<NumericEdit>(d, "numBZRM_M").ValueInt32 = 3;
                     Find<Button>(d, "btnOK").PerformClick();
                 }));
