@@ -71,27 +71,6 @@ namespace Torvoza.Tests
             return ((ToolStripMenuItem)item).DropDownItems.OfType<ToolStripMenuItem>().ToArray();
         }
 
-        /// <summary>
-        /// Runs the action and hands each modal window it opens, a message box too, to handle, which is to close it;
-        /// returns the titles of the windows handled.
-        /// </summary>
-        private static string[] Dialogs(Action action, Action<Form> handle)
-        {
-            var handled = new System.Collections.Generic.List<Form>();
-            var timer = new System.Windows.Forms.Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                Form top = Application.OpenForms.Cast<Form>().LastOrDefault();
-                if (top == null || !top.Modal || !top.Visible || handled.Contains(top)) return;
-                handled.Add(top);
-                handle(top);
-            };
-            timer.Start();
-            try { action(); }
-            finally { timer.Stop(); }
-            return handled.Select(f => f.Text).ToArray();
-        }
-
         [Fact]
         public void NewReportOfEachBestandOpensItsForm()
         {

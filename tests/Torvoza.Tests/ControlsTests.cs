@@ -56,6 +56,27 @@ namespace Torvoza.Tests
             return (T)form.Controls.Find(name, true).Single();
         }
 
+        /// <summary>
+        /// Runs the action and hands each modal window it opens, a message box too, to handle, which is to close it;
+        /// returns the titles of the windows handled.
+        /// </summary>
+        public static string[] Dialogs(Action action, Action<Form> handle)
+        {
+            var handled = new System.Collections.Generic.List<Form>();
+            var timer = new System.Windows.Forms.Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                Form top = Application.OpenForms.Cast<Form>().LastOrDefault();
+                if (top == null || !top.Modal || !top.Visible || handled.Contains(top)) return;
+                handled.Add(top);
+                handle(top);
+            };
+            timer.Start();
+            try { action(); }
+            finally { timer.Stop(); }
+            return handled.Select(f => f.Text).ToArray();
+        }
+
         /// <summary>The input errors a form lists below its content</summary>
         public static string Errors(Form form)
         {

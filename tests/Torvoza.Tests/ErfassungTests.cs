@@ -205,11 +205,8 @@ namespace Torvoza.Tests
                     dialog.Show();
                     Ui.Find<RadioEdit>(dialog, button).Checked = true;
                     Ui.Find<TextBox>(dialog, "txtFile").Text = file;
-                    Timer ok = new Timer { Interval = 50 };     // closes the message "Dienstnehmer wurden exportiert!"
-                    ok.Tick += (s, e) => Application.OpenForms.Cast<Form>().LastOrDefault(f => f != dialog)?.Close();
-                    ok.Start();
-                    Ui.Find<ImageButton>(dialog, "btnOk").PerformClick();
-                    ok.Stop();
+                    // closes the message "Dienstnehmer wurden exportiert!"
+                    Ui.Dialogs(Ui.Find<ImageButton>(dialog, "btnOk").PerformClick, f => f.Close());
                     Assert.True(dialog.IsDisposed);
                 });
 
