@@ -420,8 +420,8 @@ namespace Torvoza.Client.ContentCheck
             {
 				if (satzCountPos > 0 && satzCountLen > 0)
 				{
-					int satzCount = Convert.ToInt32(record.Substring(satzCountPos - 1, satzCountLen));
-					if (satzCount != _satzCnt)
+					int satzCount;
+					if (!Int32.TryParse(record.Substring(satzCountPos - 1, satzCountLen), out satzCount) || satzCount != _satzCnt)
 					{
                         ChkHelper.AddProblem(WARNING, 1014, endPos, "Satzanzahl im Schlußsatz nicht korrekt");
 					}
