@@ -360,7 +360,7 @@ namespace Torvoza.Client.Core
             VpVbKombinationenBKKVB.Add("SW", "Z06*,Z11");
             VpVbKombinationenBKKVB.Add("SZ", "T02*,A01,A02,A03,A04,A05,A08,A09,A10,A11,A12,A13,A14,A15,A18,A19,A20,Z01,Z05,Z10,Z21,Z22");
             VpVbKombinationenBKKVB.Add("UU", "T03*,A01,A02,A03,A04,A05,A08,A09,A10,A11,A12,A13,A14,A18,A19,A20,Z05,Z10");
-            VpVbKombinationenBKKVB.Add("RP", "I35*");
+            VpVbKombinationenBKKVB.Add("RP", "A22*");
 
         }
 
