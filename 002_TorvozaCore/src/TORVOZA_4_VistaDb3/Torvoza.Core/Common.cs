@@ -72,9 +72,10 @@ namespace Torvoza.Client.Core
         // get aruond identities reset & co. We don't need your stinkihng features!
         private static void DbFixIdentity(IVistaDBDDA ddaObj)
         {
+            IVistaDBDatabase vistaDbConn = null;
             try
             {
-                IVistaDBDatabase vistaDbConn = ddaObj.OpenDatabase(_dbPath + Common.DirSeparator + "Torvoza.vdb3", VistaDBDatabaseOpenMode.ExclusiveReadWrite, null);
+                vistaDbConn = ddaObj.OpenDatabase(_dbPath + Common.DirSeparator + "Torvoza.vdb3", VistaDBDatabaseOpenMode.ExclusiveReadWrite, null);
                 foreach (string tablename in vistaDbConn.EnumTables())
                 {
                     IVistaDBTableSchema tableSchema = vistaDbConn.TableSchema(tablename);
@@ -89,12 +90,21 @@ namespace Torvoza.Client.Core
                         identityVal = Convert.ToInt64(identity.SeedValue);
                     }
 
+                    if (identityColumn.Length == 0)
+                        continue;
+
                     IVistaDBTable table = vistaDbConn.OpenTable(tablename, true, true);
-                    table.Last();
-                    IVistaDBRow identityRow = table.CurrentRow;
-                    if (identityRow != null)
-                        identityMax = Convert.ToInt64(identityRow[identityColumn].Value) ;
-                    table.Close();
+                    try
+                    {
+                        table.Last();
+                        IVistaDBRow identityRow = table.CurrentRow;
+                        if (identityRow != null)
+                            identityMax = Convert.ToInt64(identityRow[identityColumn].Value) ;
+                    }
+                    finally
+                    {
+                        table.Close();
+                    }
 
                     if (identityMax+1 != identityVal)
                     {
@@ -104,9 +114,15 @@ namespace Torvoza.Client.Core
                     }
                 }
                 vistaDbConn.Close();
+                vistaDbConn = null;
             }
             catch
             {
+            }
+            finally
+            {
+                if (vistaDbConn != null)
+                    vistaDbConn.Close();
             }
         }
 
