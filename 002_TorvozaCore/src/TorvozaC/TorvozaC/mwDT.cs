@@ -121,7 +121,7 @@ namespace Torvoza.Client.Core
                     {
                         date = (DateTime) _fieldValue;
                         r.AppendFormat("{0:D2}{1:D2}", date.Day, date.Month);
-                        if (_fieldLen == 6) r.AppendFormat("{0:D2}", date.Year - 2000);
+                        if (_fieldLen == 6) r.AppendFormat("{0:D2}", date.Year % 100);
                         else r.AppendFormat("{0:D4}", date.Year);
                     }
                     else
@@ -136,7 +136,7 @@ namespace Torvoza.Client.Core
                     {
                         date0MJ = (DateTime) _fieldValue;
                         r.AppendFormat("00{0:D2}", date0MJ.Month);
-                        if (_fieldLen == 6) r.AppendFormat("{0:D2}", date0MJ.Year - 2000);
+                        if (_fieldLen == 6) r.AppendFormat("{0:D2}", date0MJ.Year % 100);
                         else r.AppendFormat("{0:D4}", date0MJ.Year);
                     }
                     else
@@ -150,7 +150,7 @@ namespace Torvoza.Client.Core
                     if (_fieldValue != null && (DateTime) _fieldValue != Common.NullDate)
                     {
                         dateJMT = (DateTime) _fieldValue;
-                        if (_fieldLen == 6) r.AppendFormat("{0:D2}", dateJMT.Year - 2000);
+                        if (_fieldLen == 6) r.AppendFormat("{0:D2}", dateJMT.Year % 100);
                         else r.AppendFormat("{0:D4}", dateJMT.Year);
                         r.AppendFormat("{0:D2}{1:D2}", dateJMT.Month, dateJMT.Day);
                     }
