@@ -175,7 +175,7 @@ namespace Torvoza.Client.Core
         testDbVersion = "14";
       }
 
-      if (testDbVersion == "14")
+      if (testDbVersion == "14" || testDbVersion == "15")
       {
         if (!UpdateToDbV16())
           return false;
