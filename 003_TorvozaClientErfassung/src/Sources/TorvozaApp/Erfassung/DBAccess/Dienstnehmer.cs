@@ -397,13 +397,17 @@ namespace Torvoza.Client.Erfassung
 
 		public bool Save() {
             if (_isNew) {
+                if (!DbInsert())
+                    return false;
                 _isNew = _isModified = false;
-                return DbInsert();
+                return true;
             }
 
             if (_isModified) {
+                if (!DbUpdate())
+                    return false;
                 _isModified = false;
-                return DbUpdate();
+                return true;
             }
             return true;
 		}
