@@ -133,8 +133,9 @@ namespace Torvoza.Client.Erfassung.Tasy
 
             // Gruppierungszuschläge und besondere Fälle prüfen
             foreach (Tarifermittlung tar in tarife)
-            {
                 tar.Visible = true;
+            foreach (Tarifermittlung tar in tarife)
+            {
                 CheckGruppierung(tar, tarife);
             }
 
