@@ -62,7 +62,7 @@ namespace Torvoza.Client.Erfassung {
 				_recDMES.Fields["BEND1"].Value = meldung.BEND1;
 				_recDMES.Fields["MARGDG1"].Value = meldung.DGNA1.Trim().Length > 0 && myE3E4 ? meldung.MARGDG1 : "";
 				_recDMES.Fields["BEAT1"].Value = meldung.DGNA1.Trim().Length > 0 && myE2E3E4 ? meldung.BEAT1 : "";
-				_recDMES.Fields["ANKZ1"].Value = meldung.DGNA1.Trim().Length == 0 && !myE2E3E4 ? "" : meldung.ANKZ ? "J" : "N";
+				_recDMES.Fields["ANKZ1"].Value = meldung.DGNA1.Trim().Length > 0 && myE2E3E4 ? (meldung.ANKZ ? "J" : "N") : "";
 				_recDMES.Fields["STAATHB1"].Value = meldung.STAATHB;
 
 				_recDMES.Fields["DGNA2"].Value = meldung.DGNA2;
