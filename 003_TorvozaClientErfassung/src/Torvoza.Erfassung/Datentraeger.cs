@@ -46,7 +46,7 @@ namespace Torvoza.Client.Erfassung
 					iVonDGNR = dxln.DienstgeberId;
 					bLasthDXLFI1 = true;
 				}
-				if(dxln.JALZ != strJALZ)
+				if(dxln.JALZ != strJALZ || bLasthDXLFI1)
 				{
 					iZeitraumCnt = CountLN(arrDXLN, dxln.DienstgeberId, dxln.JALZ);
 					strJALZ = dxln.JALZ;
@@ -247,7 +247,7 @@ namespace Torvoza.Client.Erfassung
 					iVonDGNR = dxlb.DienstgeberId;
 					bLasthDXLFI1 = true;
 				}
-				if(dxlb.JAHR != strJAHR)
+				if(dxlb.JAHR != strJAHR || bLasthDXLFI1)
 				{
 					iZeitraumCnt = CountLB(arrDXLB, dxlb.DienstgeberId, dxlb.JAHR);
 					strJAHR = dxlb.JAHR;
