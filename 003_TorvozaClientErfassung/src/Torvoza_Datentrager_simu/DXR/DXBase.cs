@@ -52,15 +52,17 @@ namespace Torvoza.Client.Erfassung
 		{
 			if(_isNew)
 			{
-				_isNew = _isModified = false;
-				return this.DbInsert();
+				bool inserted = this.DbInsert();
+				if (inserted) _isNew = _isModified = false;
+				return inserted;
 			}
 			else
 			{
 				if(_isModified)
 				{
-					_isModified = false;
-					return this.DbUpdate();
+					bool updated = this.DbUpdate();
+					if (updated) _isModified = false;
+					return updated;
 				}
 				return true;
 			}
