@@ -1031,7 +1031,11 @@ namespace Torvoza.Client.Erfassung.Tasy {
                 reader.Close();
                 stream.Close();
 
-                _tx = Deserialize(text);
+                var tx = Deserialize(text);
+                if (tx == null)
+                    return false;
+
+                _tx = tx;
                 IsLoaded = true;
             }
             catch {
