@@ -91,9 +91,12 @@ namespace Torvoza.Client.Erfassung {
             set { _meldungen = value; }
         }
 
+        private static long _lastRefnTicks;
+
         private string BuildRefn(string prefix)
         {
-            return prefix + "-" + DateTime.Now.Ticks;
+            _lastRefnTicks = Math.Max(DateTime.Now.Ticks, _lastRefnTicks + 1);
+            return prefix + "-" + _lastRefnTicks;
         }
 
         public DXMB Clone(string newRef)
