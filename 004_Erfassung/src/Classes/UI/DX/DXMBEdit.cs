@@ -314,7 +314,7 @@ namespace Torvoza.Client.Erfassung.UI.DX
 		{
 			if (_isSent)
 			{
-				tbBMAdd.Enabled = tbBMAddDN.Enabled = tbBMRemove.Enabled = false;
+				tbBMAdd.Enabled = tbBMAddDN.Enabled = tbBMRemove.Enabled = tbBMAssistent.Enabled = false;
 				return;
 			}
 
