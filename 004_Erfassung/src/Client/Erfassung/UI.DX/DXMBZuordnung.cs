@@ -131,9 +131,8 @@ namespace Torvoza.Client.Erfassung.UI.DX
                              "' enthält keine Verrechnungsbasis", lvTG);
                     errors++;
                 }
-                foreach (ListViewItem itemVB in lvVB.Items)
+                foreach (DXMBVB vb in tb.Verrechnungsbasen)
                 {
-                    var vb = (DXMBVB)itemVB.Tag;
                     if (vb.Verrechnungspositionen.Count == 0)
                     {
                         SetError("Die Verrechnungsbasis '" + DMCodes.VBTY[vb.VBTY] +
