@@ -633,7 +633,7 @@ namespace Torvoza.Client.Erfassung.UI.DB
 					SaveDn();
 			}
 
-			WriteJournal(_meldung, _vr, _art, _vr.DienstgeberId, _vr.DgVstrId, _vr.VSTR, _vr.FANA + " " + _vr.VONA, _vr.VSNR, false, pnlRDAT.Visible ? datRDAT.Value : datADAT.Value, _vr.REFW);
+			WriteJournal(_meldung, _vr, _art, _vr.DienstgeberId, _vr.DgVstrId, _vr.VSTR, _vr.FANA + " " + _vr.VONA, _vr.VSNR, false, pnlRDAT.Visible ? datRDAT.Value : _vr.ADAT, _vr.REFW);
 			this.Close();
 		}
 
