@@ -2910,20 +2910,20 @@ namespace Torvoza.Client.Erfassung.UI.DM
             // 
             // lblBARM
             // 
-            this.lblBARM.Location = new System.Drawing.Point(347, 664);
+            this.lblBARM.Location = new System.Drawing.Point(358, 664);
             this.lblBARM.Name = "lblBARM";
-            this.lblBARM.Size = new System.Drawing.Size(147, 15);
+            this.lblBARM.Size = new System.Drawing.Size(136, 15);
             this.lblBARM.TabIndex = 134;
-            this.lblBARM.Text = "Malusbetrag Angestellte:";
+            this.lblBARM.Text = "Malusbetrag Arbeiter:";
             this.lblBARM.TextAlign = System.Drawing.ContentAlignment.TopRight;
             // 
             // lblBANM
             // 
-            this.lblBANM.Location = new System.Drawing.Point(358, 686);
+            this.lblBANM.Location = new System.Drawing.Point(347, 686);
             this.lblBANM.Name = "lblBANM";
-            this.lblBANM.Size = new System.Drawing.Size(136, 15);
+            this.lblBANM.Size = new System.Drawing.Size(147, 15);
             this.lblBANM.TabIndex = 138;
-            this.lblBANM.Text = "Malusbetrag Arbeiter:";
+            this.lblBANM.Text = "Malusbetrag Angestellte:";
             this.lblBANM.TextAlign = System.Drawing.ContentAlignment.TopRight;
             // 
             // numNBBT6
@@ -3074,7 +3074,7 @@ namespace Torvoza.Client.Erfassung.UI.DM
             this.lblAARM.Name = "lblAARM";
             this.lblAARM.Size = new System.Drawing.Size(66, 15);
             this.lblAARM.TabIndex = 133;
-            this.lblAARM.Text = "Angestellte";
+            this.lblAARM.Text = "Arbeiter";
             // 
             // lblAANM
             // 
@@ -3083,7 +3083,7 @@ namespace Torvoza.Client.Erfassung.UI.DM
             this.lblAANM.Name = "lblAANM";
             this.lblAANM.Size = new System.Drawing.Size(49, 15);
             this.lblAANM.TabIndex = 137;
-            this.lblAANM.Text = "Arbeiter";
+            this.lblAANM.Text = "Angestellte";
             // 
             // DMBNEdit
             // 
