@@ -853,7 +853,7 @@ namespace Torvoza.Client.Erfassung.UI.DB
         {
             base.Save();
             WriteJournal(_meldung, _vm, _art, _vm.DienstgeberId, _vm.DgVstrId, _vm.VSTR, _vm.FANA + " " + _vm.VONA, _vm.VSNR, false,
-                pnlRDAT.Visible ? datRDAT.Value : datADAT.Value, null);
+                pnlRDAT.Visible ? datRDAT.Value : _vm.ADAT, null);
             Close();
         }
 
