@@ -238,6 +238,11 @@ namespace Torvoza.Client.Erfassung.UI.DM
                     SetError("N25a: Ungültiges Jahr!", numVAABA_Jahr);
                     err++;
                 }
+                if (numVAABA_Monat.Value > 12)
+                {
+                    SetError("N25a: Ungültiger Monat!", numVAABA_Monat);
+                    err++;
+                }
                 // Negativbetrag
                 if (numVASUA.Value > 0)
                 {
@@ -258,6 +263,11 @@ namespace Torvoza.Client.Erfassung.UI.DM
                 if (numVAABB_Jahr.Value < 2000 || numVAABB_Jahr.Value > 2030)
                 {
                     SetError("N25b: Ungültiges Jahr!", numVAABB_Jahr);
+                    err++;
+                }
+                if (numVAABB_Monat.Value > 12)
+                {
+                    SetError("N25b: Ungültiger Monat!", numVAABB_Monat);
                     err++;
                 }
                 // Negativbetrag
@@ -282,6 +292,11 @@ namespace Torvoza.Client.Erfassung.UI.DM
                     SetError("N25c: Ungültiges Jahr!", numVAABC_Jahr);
                     err++;
                 }
+                if (numVAABC_Monat.Value > 12)
+                {
+                    SetError("N25c: Ungültiger Monat!", numVAABC_Monat);
+                    err++;
+                }
                 // Negativbetrag
                 if (numVASUC.Value > 0)
                 {
@@ -304,6 +319,11 @@ namespace Torvoza.Client.Erfassung.UI.DM
                     SetError("N25d: Ungültiges Jahr!", numVAABD_Jahr);
                     err++;
                 }
+                if (numVAABD_Monat.Value > 12)
+                {
+                    SetError("N25d: Ungültiger Monat!", numVAABD_Monat);
+                    err++;
+                }
                 // Negativbetrag
                 if (numVASUD.Value > 0)
                 {
@@ -324,6 +344,11 @@ namespace Torvoza.Client.Erfassung.UI.DM
                 if (numVAABE_Jahr.Value < 2000 || numVAABE_Jahr.Value > 2030)
                 {
                     SetError("N25e: Ungültiges Jahr!", numVAABE_Jahr);
+                    err++;
+                }
+                if (numVAABE_Monat.Value > 12)
+                {
+                    SetError("N25e: Ungültiger Monat!", numVAABE_Monat);
                     err++;
                 }
                 // Negativbetrag
