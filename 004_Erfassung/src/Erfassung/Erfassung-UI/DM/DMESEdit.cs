@@ -87,7 +87,7 @@ namespace Torvoza.Client.Erfassung.UI.DM
             }
             else if (chkANKZ.Visible && Helper.GetComboValue(cboSTAATHB1) != "")
             {
-                SetError("Dienstgeber 1, Staat Heimatbasis darf nicht befüllt werden", cboSTAATHB1);
+                SetError("Dienstgeber 1, Staat Heimatbasis darf nicht befüllt werden", cboSTAATHB1, ref errorCount);
             }
 
             if (_satzArt == "E1")
@@ -128,7 +128,7 @@ namespace Torvoza.Client.Erfassung.UI.DM
                     }
                     else if (chkANKZ2.Visible && Helper.GetComboValue(cboSTAATHB2) != "")
                     {
-                        SetError("Dienstgeber 2, Staat Heimatbasis darf nicht befüllt werden", cboSTAATHB2);
+                        SetError("Dienstgeber 2, Staat Heimatbasis darf nicht befüllt werden", cboSTAATHB2, ref errorCount);
                     }
                 }
                 if (txtDGNA3.Text.Trim().Length > 0)
@@ -159,7 +159,7 @@ namespace Torvoza.Client.Erfassung.UI.DM
                     }
                     else if (chkANKZ3.Visible && Helper.GetComboValue(cboSTAATHB3) != "")
                     {
-                        SetError("Dienstgeber 3, Staat Heimatbasis darf nicht befüllt werden", cboSTAATHB3);
+                        SetError("Dienstgeber 3, Staat Heimatbasis darf nicht befüllt werden", cboSTAATHB3, ref errorCount);
                     }
                 }
                 if (txtDGNA4.Text.Trim().Length > 0)
@@ -190,7 +190,7 @@ namespace Torvoza.Client.Erfassung.UI.DM
                     }
                     else if (chkANKZ4.Visible && Helper.GetComboValue(cboSTAATHB4) != "")
                     {
-                        SetError("Dienstgeber 4, Staat Heimatbasis darf nicht befüllt werden", cboSTAATHB4);
+                        SetError("Dienstgeber 4, Staat Heimatbasis darf nicht befüllt werden", cboSTAATHB4, ref errorCount);
                     }
                 }
                 if (txtDGNA5.Text.Trim().Length > 0)
@@ -221,7 +221,7 @@ namespace Torvoza.Client.Erfassung.UI.DM
                     }
                     else if (chkANKZ5.Visible && Helper.GetComboValue(cboSTAATHB5) != "")
                     {
-                        SetError("Dienstgeber 5, Staat Heimatbasis darf nicht befüllt werden", cboSTAATHB5);
+                        SetError("Dienstgeber 5, Staat Heimatbasis darf nicht befüllt werden", cboSTAATHB5, ref errorCount);
                     }
                 }
             }
@@ -296,7 +296,7 @@ namespace Torvoza.Client.Erfassung.UI.DM
                     {
                         SetError("Mindestens 1 Arbeitsort angeben!", lvAO, ref errorCount);
                     }
-                    else
+                    else if (_satzArt != "EA")
                     {
                         SetError("Mindestens 2 Arbeitsorte angeben!", lvAO, ref errorCount);
                     }
