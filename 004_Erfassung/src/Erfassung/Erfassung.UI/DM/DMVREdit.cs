@@ -668,6 +668,7 @@ namespace Torvoza.Client.Erfassung.UI.DM
                 if (agrd == "00")
                 {
                     lblSAGR.Enabled = txtSAGR.Enabled = true;
+                    AdaptUmmeldungPanels(false);
                     return;
                 }
 
@@ -742,14 +743,17 @@ namespace Torvoza.Client.Erfassung.UI.DM
         {
             string vstr = GetVSTR();
             bool ube = false;
+            bool kum = false;
             if (String.Compare(vstr, "11") >= 0 && String.Compare(vstr, "19") <= 0)
             {
                 if (_satzArt == "M4" || _satzArt == "M9")
                 {
-                    ube = Helper.GetComboValue(cboAGRD) == "12" ? !chkKeineUmmeldung.Checked : false;
+                    kum = Helper.GetComboValue(cboAGRD) == "12";
+                    ube = kum ? !chkKeineUmmeldung.Checked : false;
                 }
                 else
                 {
+                    kum = true;
                     ube = !chkKeineUmmeldung.Checked;
                 }
             }
@@ -758,7 +762,7 @@ namespace Torvoza.Client.Erfassung.UI.DM
                 ube = false;
             }
             if (!fromCheckbox)
-                pnlKeineUmmeldung.Enabled = ube;
+                pnlKeineUmmeldung.Enabled = kum;
 
             pnlUMDA.Enabled = pnlRUMD.Enabled = pnlSOUM.Enabled = pnlZTUM.Enabled =
                     pnlZKUM.Enabled = pnlRWUM.Enabled = pnlRUUM.Enabled = pnlBKUM.Enabled = ube;
