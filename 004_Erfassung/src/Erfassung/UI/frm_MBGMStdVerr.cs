@@ -226,8 +226,8 @@ namespace Torvoza.Client.Erfassung.UI
       if (this.pnlBG.Visible)
       {
         bgabList.Add(this.numBGAB.Value);
-        bgszList.Add(this.numBGSZ.Value);
-        bgbvList.Add(this.numBGBV.Value);
+        bgszList.Add(this.chkSZ.Checked ? this.numBGSZ.Value : 0);
+        bgbvList.Add(this.chkBV.Checked ? this.numBGBV.Value : 0);
 
         if (this.pnlBEZR.Visible)
         {
