@@ -168,6 +168,7 @@ namespace Torvoza.Client.Erfassung.UI.DM
             _data.BRAN = "";
             _data.ANZB = "";
 
+            _data.BLAG = rbgBLAG.SelectedValue == "J";
             _data.ASTA = _satzArt == "U1" ? Helper.GetComboValue(cboASTA) : "";
             _data.APLZ = _satzArt == "U1" ? txtAPLZ.Text : "";
             _data.AORT = _satzArt == "U1" ? txtAORT.Text : "";
@@ -338,11 +339,11 @@ namespace Torvoza.Client.Erfassung.UI.DM
                     int month = int.Parse(datUDAT.Text.Substring(3, 2));
                     int year = int.Parse(datUDAT.Text.Substring(6, 4));
                     bool ok = true;
-                    if (day > 0 && month > 0)
+                    if (day > 0 || month > 0)
                     {
                         try
                         {
-                            new DateTime(year, month, day);
+                            new DateTime(year, month, day > 0 ? day : 1);
                         }
                         catch
                         {
