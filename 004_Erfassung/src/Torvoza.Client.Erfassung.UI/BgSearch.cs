@@ -246,8 +246,8 @@ namespace Torvoza.Client.Erfassung.UI
                         continue;
 
                     // GGF-Personengruppe
-                    isGGF = (bool)pgRed.Geringfuegigkeit;
-                    isFDV = (bool)pgRed.Freierdienstvertrag.Value;
+                    isGGF = pgRed.Geringfuegigkeit == true;
+                    isFDV = pgRed.Freierdienstvertrag == true;
                 }
 
                 bool ok = true;
