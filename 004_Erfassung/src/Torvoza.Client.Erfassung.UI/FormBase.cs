@@ -424,7 +424,9 @@ namespace Torvoza.Client.Erfassung.UI
 				dlg.Controls.AddRange(new Control[] { lbl, eingabe, ok, abbrechen });
 				dlg.AcceptButton = ok;
 				dlg.CancelButton = abbrechen;
-				return dlg.ShowDialog(this);
+				DialogResult ergebnis = dlg.ShowDialog(this);
+				dlg.Controls.Remove(eingabe);
+				return ergebnis;
 			}
 		}
 
