@@ -442,6 +442,7 @@ namespace Torvoza.Client.Erfassung.UI.DB
 						{
 							if (((AECD)clbAECD.Items[j]).Position == i+1)
 							{
+								((AECD)clbAECD.Items[j]).Changed = true;
 								clbAECD.SetItemChecked(j, true);
 								break;
 							}
