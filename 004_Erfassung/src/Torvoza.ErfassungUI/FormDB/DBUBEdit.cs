@@ -545,11 +545,11 @@ namespace Torvoza.Client.Erfassung.UI.DB
 
 				bool isValidDate = true;
 
-				if (uDay > 0 && uMonth > 0)
+				if (uDay > 0 || uMonth > 0)
 				{
 					try
 					{
-						new DateTime(uYear, uMonth, uDay);
+						new DateTime(uYear, uMonth, uDay > 0 ? uDay : 1);
 					}
 					catch
 					{
