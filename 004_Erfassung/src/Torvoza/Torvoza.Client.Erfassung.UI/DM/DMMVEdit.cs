@@ -124,6 +124,11 @@ namespace Torvoza.Client.Erfassung.UI.DM
 
 			this.CheckPflichtfeld(this.numMVAB_Monat, this.lblMVAB.Text, ref errors);
 			this.CheckPflichtfeld(this.numMVAB_Jahr, this.lblMVAB.Text, ref errors);
+			if (this.numMVAB_Monat.ValueInt32 > 12)
+			{
+				this.SetError("Ungültiger Monat!", this.numMVAB_Monat);
+				errors++;
+			}
 			if (this.numMVAB_Jahr.Value > 2018)
 			{
                 this.SetError("Ab 01/2019 bitte die mBGM-Meldung verwenden!", this.numMVAB_Jahr);
