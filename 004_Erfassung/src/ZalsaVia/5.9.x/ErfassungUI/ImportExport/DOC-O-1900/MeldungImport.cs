@@ -233,6 +233,11 @@ namespace Torvoza.Client.Erfassung.UI
                     _dgVstr.Add(vstr);
                 }
             }
+            if (cboDG.Items.Count == 0)
+            {
+                btnOk.Enabled = false;
+                return;
+            }
             cboDG.SelectedIndex = 0;
         }
 
@@ -472,7 +477,8 @@ namespace Torvoza.Client.Erfassung.UI
                 }
                 dm.VSNR = vsnr;
                 bool mandatory = vsnr.Length == 0;
-                dm.GEBD = this.CheckAndAssign(fields[1], 2, "Geburtsdatum", mandatory, Common.NullDate, DateTime.Today).ToShortDateString().Replace(".", "");
+                DateTime gebd = this.CheckAndAssign(fields[1], 2, "Geburtsdatum", mandatory, Common.NullDate, DateTime.Today);
+                dm.GEBD = gebd == Common.NullDate ? "" : gebd.ToShortDateString().Replace(".", "");
                 dm.FANA = this.CheckAndAssign(fields[2], 3, "Familienname", true, 70);
                 dm.VONA = this.CheckAndAssign(fields[3], 4, "Vorname", true, 70);
                 dm.GESL = this.CheckAndAssign(fields[4], 5, "Geschlecht (1=M,2=W,3=D,4=O,5=I,6=K)", true, "1|2|3|4|5|6");
