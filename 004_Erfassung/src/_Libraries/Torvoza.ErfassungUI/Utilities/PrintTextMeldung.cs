@@ -127,6 +127,11 @@ namespace Torvoza.Client.Erfassung.UI
 				{
 					line = TabsToSpaces(line);
 
+					if (_printPrintedPages == 0)
+					{
+						_printPrintedPages++;
+					}
+
 					// We printed a line
 					float yPos = topMargin + printItemNumber * _printFont.GetHeight(ev.Graphics);
 					ev.Graphics.DrawString(line, _printFont, System.Drawing.Brushes.Black, leftMargin, yPos, new StringFormat());
