@@ -124,7 +124,7 @@ namespace Torvoza.Client.Transfer
             {
                 file = tf.Filename;
 
-                if (file.EndsWith(".gz.cr") || file.EndsWith(".gz") || file.EndsWith(".cr"))
+                if (file != tf.OriginalFilename && (file.EndsWith(".gz.cr") || file.EndsWith(".gz") || file.EndsWith(".cr")))
                 {
                     Logger.Log(LOGMOD, LogLevel.Debug, "Delete " + file);
                     try
@@ -137,7 +137,7 @@ namespace Torvoza.Client.Transfer
                     }
                 }
 
-                while (file.EndsWith(".gz") || file.EndsWith(".cr"))
+                while (file != tf.OriginalFilename && (file.EndsWith(".gz") || file.EndsWith(".cr")))
                 {
                     file = file.Substring(0, file.Length - 3);
                 }
