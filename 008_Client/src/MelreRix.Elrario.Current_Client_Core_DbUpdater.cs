@@ -203,7 +203,7 @@ namespace Torvoza.Client
                 if (!UpdateToDbV14()) return false;
                 currentDbVersion = "14";
             }
-            if (currentDbVersion == "14")
+            if (currentDbVersion == "14" || currentDbVersion == "15")
             {
                 if (!UpdateToDbV16()) return false;
                 currentDbVersion = "16";
