@@ -72,7 +72,7 @@ namespace Torvoza.Client.Controls
 		[Browsable(false)]
 		public byte ValueByte
 		{
-			get { return (byte)Value; }
+			get { return (byte)Math.Min(byte.MaxValue, Math.Max(byte.MinValue, Value)); }
 			set { Value = value; }
 		}
 
