@@ -155,16 +155,18 @@ namespace Torvoza.Client.Core
 		{	
 			if (_isNew)
 			{
+				bool inserted		= DbInsert();
 				_isNew				= false;
 				_isModified			= false;
-				return DbInsert();
+				return inserted;
 			}
 			else
 			{
 				if (_isModified)
 				{
+					bool updated	= DbUpdate();
 					_isModified		= false;
-					return DbUpdate();
+					return updated;
 				}
 			}
 			return true;
