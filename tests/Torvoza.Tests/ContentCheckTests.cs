@@ -80,6 +80,11 @@ namespace Torvoza.Tests
             Assert.Equal(ss + 1, p[0].LineNo);
             Assert.StartsWith("Die errechnete Satzanzahl stimmt nicht mit der Angabe im Schlußsatz überein.", ContentChecker.GetProblemDescription(p[0].ErrorNo));
 
+            // the record count of that Schlußsatz left blank
+            p = CheckWithFault(good, l => l[ss] = l[ss].Substring(0, 20) + "      " + l[ss].Substring(26));
+            Assert.Equal(new[] { 1014 }, p.Select(x => x.ErrorNo));
+            Assert.Equal(ss + 1, p[0].LineNo);
+
             // check digit of the insurance number of the VM record wrong (1237010180 -> 1238010180)
             p = CheckWithFault(good, l => l[vm] = l[vm].Replace(Vsnr, "1238010180"));
             Assert.Equal(new[] { 1016 }, p.Select(x => x.ErrorNo));
