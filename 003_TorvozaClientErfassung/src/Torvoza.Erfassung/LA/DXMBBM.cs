@@ -195,15 +195,17 @@ namespace Torvoza.Client.Erfassung
         {
             if (_isNew)
             {
-                _isNew = _isModified = false;
-                return DbInsert();
+                bool inserted = DbInsert();
+                if (inserted) _isNew = _isModified = false;
+                return inserted;
             }
             else
             {
                 if (_isModified)
                 {
-                    _isModified = false;
-                    return DbUpdate();
+                    bool updated = DbUpdate();
+                    if (updated) _isModified = false;
+                    return updated;
                 }
             }
             return true;

@@ -371,15 +371,17 @@ namespace Torvoza.Client.Erfassung
 		{
 			if (this._isNew)
 			{
-				this._isNew = this._isModified = false;
-				return this.DbInsert();
+				bool inserted = this.DbInsert();
+				if (inserted) this._isNew = this._isModified = false;
+				return inserted;
 			}
 			else
 			{
 				if (this._isModified)
 				{
-					this._isModified = false;
-					return this.DbUpdate();
+					bool updated = this.DbUpdate();
+					if (updated) this._isModified = false;
+					return updated;
 				}
 			}
 			return true;

@@ -199,15 +199,17 @@ namespace Torvoza.Client.Erfassung
 			if ( _isNew )
 			{
 				// set state to materialized (database dirty)
-				_isNew = _isModified = false; 
-				return DbInsert(); 
+				bool inserted = DbInsert();
+				if (inserted) _isNew = _isModified = false;
+				return inserted;
 			}
 		
 			// Materialized objects become updated automatically in datbase.
 			else if ( _isModified )
 			{
-				_isModified = false; 
-				return DbUpdate(); 
+				bool updated = DbUpdate();
+				if (updated) _isModified = false;
+				return updated;
 			}
 
 

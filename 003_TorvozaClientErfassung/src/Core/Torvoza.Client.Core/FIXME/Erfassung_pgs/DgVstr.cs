@@ -298,13 +298,15 @@ namespace Torvoza.Client.Erfassung {
 		/// </summary>
 		public bool Save() {
 			if (_isNew) {
-				_isNew = _isModified = false;
-				return DbInsert();
+				bool inserted = DbInsert();
+				if (inserted) _isNew = _isModified = false;
+				return inserted;
 			}
 
 			if (_isModified) {
-				_isModified = false;
-				return DbUpdate();
+				bool updated = DbUpdate();
+				if (updated) _isModified = false;
+				return updated;
 			}
 
 			return true;
