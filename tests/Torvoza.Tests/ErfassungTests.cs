@@ -214,6 +214,32 @@ namespace Torvoza.Tests
             Assert.Equal(new[] { "Lechner", "Maria", "" }, new[] { dn.FANA, dn.VONA, dn.FNA1 });
         }
 
+        // A Save that throws because the database cannot be reached (its folder is away for a moment) leaves the
+        // record unsaved: the next Save, with the database back, writes it.
+        [Fact]
+        public void SaveAfterAFailedSaveWritesTheRecord()
+        {
+            string folder = TestDb.Create();
+            Dienstgeber dg = new Dienstgeber { Art = "DM", DGNA = "Muster GmbH" };
+            dg.Save();
+            Dienstnehmer dn = new Dienstnehmer { DienstgeberId = dg.DienstgeberId, FANA = "Lechner" };
+            dn.Save();
+            dg.DGNA = "Muster AG";
+            dn.FANA = "Huber";
+            DMAV av = new DMAV { DienstgeberId = dg.DienstgeberId, VSNR = "1237010180" };
+
+            Directory.Move(folder, folder + "_away");
+            Assert.ThrowsAny<Exception>(() => dg.Save());
+            Assert.ThrowsAny<Exception>(() => dn.Save());
+            Assert.ThrowsAny<Exception>(() => av.Save());
+            Directory.Move(folder + "_away", folder);
+
+            Assert.True(dg.Save() && dn.Save() && av.Save());
+            Assert.Equal("Muster AG", Dienstgeber.Load(dg.DienstgeberId).DGNA);
+            Assert.Equal("Huber", Dienstnehmer.Load(dn.DienstnehmerId).FANA);
+            Assert.Equal("1237010180", DMAV.Load(av.Id).VSNR);
+        }
+
         internal static int NewAV(string projekt, Dienstgeber dg, DgVstr dv, string vsnr, string strasse)
         {
             DXBase av = projekt == "DM"
