@@ -183,7 +183,10 @@ namespace Torvoza.Client.Transfer
 
                 OnFileEnd(_currentTransferFile);
 
-                DoAfterSendAction(tf);
+                if (tf.Status == FileStatus.Sent)
+                {
+                    DoAfterSendAction(tf);
+                }
             }
             _currentTransferFile = null;
             ClearTempFiles(fileList);
