@@ -143,6 +143,33 @@ namespace Torvoza.Tests
             Assert.Empty(again.MakeDatentrager(projekt, vstr, forDtr, dtrFile, (action, data) => 0, 0, DateTime.Now));
         }
 
+        // Lohnzettel of two Dienstgeber for the same year: each Dienstgeber's I1 header counts its own reports.
+        [Fact]
+        public void DatentraegerCountsTheLohnzettelOfEachDienstgeberInItsHeader()
+        {
+            string folder = TestDb.Create();
+            foreach (int count in new[] { 2, 1 })
+            {
+                Dienstgeber dg = new Dienstgeber { Art = "DM", DGNA = "Firma " + count };
+                dg.Save();
+                DgVstr dv = new DgVstr { DienstgeberId = dg.DienstgeberId, VSTR = "11", DGNR = "1234567" };
+                dv.Save();
+                for (int i = 0; i < count; i++)
+                {
+                    DXLN ln = new DXLN { DienstgeberId = dg.DienstgeberId, DgVstrId = dv.DgVstrId, VSTR = "11", ArtLN = "1", JALZ = "2024", BELZ = "0101", ENLZ = "3112", AVSN = "4444040480" };
+                    ln.Save();
+                    NewReport("DM", "LFA1", ln.Id, dg, dv);
+                }
+            }
+
+            string dtrFile = Path.Combine(folder, "eldatrns.DM");
+            new Datentraeger().MakeDatentrager("DM", "11", false, dtrFile, (action, data) => 0, 0, DateTime.Now);
+
+            // JAHR, GESA (reports of the Dienstgeber) and ANZA (of the Dienstgeber in that year)
+            string[] headers = File.ReadAllLines(dtrFile, Encoding.GetEncoding(1252)).Where(l => l.StartsWith("I1")).Select(l => l.Substring(232, 18)).ToArray();
+            Assert.Equal(new[] { "202400000020000002", "202400000010000001" }, headers);
+        }
+
         // The shipped tariff data, loaded for each insurance carrier the code maps, answers what the mBGM and
         // Dienstgeber forms ask: Tarifgruppen valid in the month, Dienstgebergruppen, percentages of a
         // Tarifgruppe for a Verrechnungsbasis/-position (tariff set or Zu-/Abschlag) and the mandatory position.

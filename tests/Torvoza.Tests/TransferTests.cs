@@ -161,6 +161,45 @@ namespace Torvoza.Tests
             }
         }
 
+        // "delete after sending" deletes only what was sent: a file the server does not take stays
+        [Theory]
+        [InlineData("Ftps")]
+        [InlineData("Http")]
+        public void UploadRefused_FileStaysDespiteDeleteAfterSend(string protocol)
+        {
+            using (var server = new TransferStandIn())
+            {
+                string folder = server.CreateCustomerDb();
+                Common.Config.SetValue("Transfer", "Protocol", protocol);
+                Common.Config.SetValue("Transfer", "AfterSendAction", (int)AfterSendAction.DeleteFile);
+                string a = Path.Combine(folder, "a.txt");
+                File.WriteAllText(a, "Datei A");
+                Directory.CreateDirectory(Path.Combine(server.Upload, "a.txt"));
+
+                new TransferClient(folder).DoTransfer(new[] { a });
+
+                Assert.Equal("Datei A", File.ReadAllText(a));
+            }
+        }
+
+        // a file named *.gz, sent without compression, is the user's own file, not a temporary one
+        [Fact]
+        public void GzFileSentUncompressed_StaysAndKeepsItsName()
+        {
+            using (var server = new TransferStandIn())
+            {
+                string folder = server.CreateCustomerDb();
+                string gz = Path.Combine(folder, "daten.gz");
+                File.WriteAllText(gz, "Datei GZ");
+
+                Assert.NotNull(new TransferClient(folder).DoTransfer(new[] { gz }));
+
+                Assert.Equal("Datei GZ", File.ReadAllText(Path.Combine(server.Upload, "daten.gz")));
+                Assert.Equal("Datei GZ", File.ReadAllText(gz));
+                Assert.Equal(gz, TransferFile.LoadAll().Cast<TransferFile>().Single(r => r.Direction == TransferDirection.Send).Filename);
+            }
+        }
+
         [Fact]
         public void UnknownProtocol_NotSupported()
         {
