@@ -3282,7 +3282,7 @@ namespace Torvoza.Client.Erfassung.UI.DB
             this.lblBANM.Name = "lblBANM";
             this.lblBANM.Size = new System.Drawing.Size(159, 13);
             this.lblBANM.TabIndex = 7;
-            this.lblBANM.Text = "Malusbetrag Arbeiter:";
+            this.lblBANM.Text = "Malusbetrag Angestellte:";
             this.lblBANM.TextAlign = System.Drawing.ContentAlignment.TopRight;
             // 
             // lblBARM
@@ -3291,7 +3291,7 @@ namespace Torvoza.Client.Erfassung.UI.DB
             this.lblBARM.Name = "lblBARM";
             this.lblBARM.Size = new System.Drawing.Size(156, 13);
             this.lblBARM.TabIndex = 3;
-            this.lblBARM.Text = "Malusbetrag Angestellte:";
+            this.lblBARM.Text = "Malusbetrag Arbeiter:";
             this.lblBARM.TextAlign = System.Drawing.ContentAlignment.TopRight;
             // 
             // lblMalus
@@ -3310,7 +3310,7 @@ namespace Torvoza.Client.Erfassung.UI.DB
             this.lblAARM.Name = "lblAARM";
             this.lblAARM.Size = new System.Drawing.Size(66, 15);
             this.lblAARM.TabIndex = 2;
-            this.lblAARM.Text = "Angestellte";
+            this.lblAARM.Text = "Arbeiter";
             // 
             // lblAANM
             // 
@@ -3319,7 +3319,7 @@ namespace Torvoza.Client.Erfassung.UI.DB
             this.lblAANM.Name = "lblAANM";
             this.lblAANM.Size = new System.Drawing.Size(49, 15);
             this.lblAANM.TabIndex = 6;
-            this.lblAANM.Text = "Arbeiter";
+            this.lblAANM.Text = "Angestellte";
             // 
             // numBANM
             // 
