@@ -446,7 +446,7 @@ namespace Torvoza.Client.Erfassung.UI.DM
     protected override void Save()
     {
       base.Save();
-      WriteJournal(_meldung, _vm, _art, _vm.DienstgeberId, _vm.DgVstrId, _vm.VSTR, _vm.FANA+" "+_vm.VONA, _vm.VSNR, false, pnlRDAT.Visible ? datRDAT.Value : datADAT.Value, null);
+      WriteJournal(_meldung, _vm, _art, _vm.DienstgeberId, _vm.DgVstrId, _vm.VSTR, _vm.FANA+" "+_vm.VONA, _vm.VSNR, false, pnlRDAT.Visible ? datRDAT.Value : _vm.ADAT, null);
       Close();
     }
 
