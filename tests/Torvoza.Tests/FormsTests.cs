@@ -4,9 +4,11 @@ using System.IO;
 using System.Linq;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
+using Torvoza.Client.Controls;
 using Torvoza.Client.Core;
 using Torvoza.Client.Erfassung;
 using Torvoza.Client.Erfassung.UI.DM;
+using Torvoza.Client.Erfassung.UI.DX;
 using Xunit;
 using static Torvoza.Tests.Ui;
 
@@ -142,6 +144,91 @@ namespace Torvoza.Tests
             Assert.Equal(m.MeldungId, saved.MeldungId);
             Assert.Equal(m.ReferenzId, saved.ReferenzId);
             Assert.Equal("Passau", DMAV.Load(m.ReferenzId).WORT);
+        }
+
+        [Fact]
+        public void VerminderterBeitragRefusesAMonthAbove12AndSavesAValidOne()
+        {
+            TestDb.Create();
+            NeuerDienstgeber();
+
+            Ui.Run(() =>
+            {
+                DMVAEdit form = new DMVAEdit(null, "DMVA92");
+                form.Show();
+                Application.DoEvents();
+                Find<NumericEdit>(form, "numVAABA_Monat").ValueInt32 = 13;
+                Find<NumericEdit>(form, "numVAABA_Jahr").ValueInt32 = 2025;
+                Find<NumericEdit>(form, "numVASUA").Value = -100m;
+                Item(form, "tsbSave").PerformClick();
+                Assert.Equal("N25a: Ungültiger Monat!", Errors(form));
+                Assert.Empty(Meldung.LoadAll());
+
+                Find<NumericEdit>(form, "numVAABA_Monat").ValueInt32 = 3;
+                Item(form, "tsbSave").PerformClick();
+                Assert.True(form.IsDisposed);
+            });
+
+            Meldung m = Meldung.LoadAll().Cast<Meldung>().Single();
+            Assert.Equal(new DateTime(2025, 3, 1), DMVA.Load(m.ReferenzId).VAABA);
+        }
+
+        [Fact]
+        public void AbmeldungChangedFromReason12To00KeepsNoUmmeldedaten()
+        {
+            TestDb.Create();
+            Dienstgeber dg = new Dienstgeber { Art = "DM", DGNA = "Muster GmbH" };
+            dg.Save();
+            new DgVstr(dg.DienstgeberId, "", "11", "123456789", "").Save();
+
+            Ui.Run(() =>
+            {
+                DMVREdit form = new DMVREdit(null, "DMVRM4");
+                form.Show();
+                Application.DoEvents();
+                Find<TextBox>(form, "txtFANA").Text = "Huber";
+                Find<TextBox>(form, "txtVONA").Text = "Anna";
+                Find<TextBox>(form, "txtVSNR").Text = GueltigeVsnr;
+                Find<DateEdit>(form, "datADAT").Value = new DateTime(2025, 3, 31);
+                Find<RadioEditGroup>(form, "rbgGERF").SelectedValue = "N";
+                Find<RadioEditGroup>(form, "rbgFRDV").SelectedValue = "N";
+                ComboBox agrd = Find<ComboBox>(form, "cboAGRD");
+                agrd.SelectedItem = agrd.Items.Cast<Code>().Single(c => c.CodeValue == "12");
+                Find<DateEdit>(form, "datUMDA").Value = new DateTime(2025, 4, 1);
+
+                agrd.SelectedItem = agrd.Items.Cast<Code>().Single(c => c.CodeValue == "00");
+                Find<TextBox>(form, "txtSAGR").Text = "KV-ENDE";
+                Item(form, "tsbSave").PerformClick();
+                Assert.True(form.IsDisposed, form.IsDisposed ? "" : Errors(form));
+            });
+
+            DMVR vr = DMVR.Load(Meldung.LoadAll().Cast<Meldung>().Single().ReferenzId);
+            Assert.Equal("00", vr.AGRD);
+            Assert.Equal(Common.NullDate, vr.UMDA);
+        }
+
+
+        [Fact]
+        public void SentMbgmOffersNoAssistant()
+        {
+            TestDb.Create();
+            Dienstgeber dg = new Dienstgeber { Art = "DM", DGNA = "Muster GmbH" };
+            dg.Save();
+            DgVstr dv = new DgVstr(dg.DienstgeberId, "", "11", "123456789", "");
+            dv.Save();
+            DXMB mb = new DXMB { DienstgeberId = dg.DienstgeberId, DgVstrId = dv.DgVstrId, VSTR = "11", SART = "PS", BZRM = "022025", MPKE = "" };
+            mb.Save();
+            Meldung m = new Meldung { Art = "DMMBPS", ReferenzId = mb.Id, DienstgeberId = dg.DienstgeberId, DgVstrId = dv.DgVstrId, VSTR = "11", Status = Meldung.MeldungStatus.Gesendet };
+            m.Save();
+
+            Ui.Run(() =>
+            {
+                DXMBEdit form = new DXMBEdit(Meldung.Load(m.MeldungId), m.Art);
+                form.Show();
+                Application.DoEvents();
+                Assert.False(Find<ToolStrip>(form, "tsBM").Items["tbBMAssistent"].Enabled, "a sent report takes no new lines");
+                form.Close();
+            });
         }
 
         [DllImport("libc")] private static extern uint getuid();
