@@ -384,11 +384,11 @@ namespace Torvoza.Client.Erfassung.UI.DM
                 int m = int.Parse(datUDAT.Text.Substring(3, 2));
                 int j = int.Parse(datUDAT.Text.Substring(6, 4));
                 bool bGueltig = true;
-                if (d > 0 && m > 0)
+                if (d > 0 || m > 0)
                 {
                     try
                     {
-                        new DateTime(j, m, d);
+                        new DateTime(j, m, d > 0 ? d : 1);
                     }
                     catch
                     { bGueltig = false; }
