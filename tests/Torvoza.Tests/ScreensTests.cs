@@ -1,11 +1,13 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Torvoza.Client.Controls;
 using Torvoza.Client.Core;
 using Torvoza.Client.Erfassung;
 using Torvoza.Client.Erfassung.UI;
+using Torvoza.Client.Erfassung.UI.DB;
 using Torvoza.Client.Erfassung.UI.DM;
 using Torvoza.Client.Erfassung.UI.DX;
 using Xunit;
@@ -16,6 +18,7 @@ namespace Torvoza.Tests
     /// <summary>
     /// The screens DMESEdit, DXL1Edit, DXA1Edit, DXMBEdit (with DXMBBMEdit and TasyWizzard) and DienstnehmerEdit
     /// (with TarifViewControl): each opens on a new report, takes input, saves it and opens again on what it saved.
+    /// Further screens (DMUAEdit, DMMVEdit, MBGMStdVerr, MeldungImport, DBPMEdit): what they refuse and what they store.
     /// </summary>
     public class ScreensTests
     {
@@ -515,6 +518,138 @@ namespace Torvoza.Tests
             });
 
             Assert.Equal("Maria", Dienstnehmer.Load(dn.DienstnehmerId).VONA);
+        }
+
+        [Fact]
+        public void UnfallmeldungRefusesADayWithoutMonthAndKeepsTheLagChoice()
+        {
+            TestDb.Create();
+            NeuerDienstgeber("11");
+
+            Run(() =>
+            {
+                DMUAEdit form = Open(new DMUAEdit(null, "DMUAU1"));
+                DateEdit udat = Find<DateEdit>(form, "datUDAT");
+                udat.Text = "15.00.2024";
+                Save(form);
+                Assert.Contains("Das Unfalldatum ist ungültig!", Errors(form));
+                udat.Text = "00.05.2024";       // day unknown: allowed
+                Save(form);
+                Assert.DoesNotContain("Unfalldatum", Errors(form));
+
+                Find<RadioEditGroup>(form, "rbgBLAG").SelectedValue = "J";
+                Dialogs(When<DialogBase>(d =>
+                {
+                    d.Controls.OfType<TextBox>().Single().Text = "Landwirtschaft";
+                    ((Button)d.AcceptButton).PerformClick();
+                }));
+                ((ToolStripDropDownItem)Item(form, "tsForm", "tsbTemplates")).DropDownItems["tsmSaveTemplate"].PerformClick();
+                form.Dispose();
+            });
+
+            DMUA ua = DMUA.Load(Meldung.LoadAll().Cast<Meldung>().Single().ReferenzId);
+            Assert.True(ua.BLAG);
+            Assert.Equal(new DateTime(2124, 5, 1), ua.UDAT);
+        }
+
+        [Fact]
+        public void BvMeldungRefusesAMonthPastTwelve()
+        {
+            TestDb.Create();
+            NeuerDienstgeber("11");
+
+            Run(() =>
+            {
+                DMMVEdit form = Open(new DMMVEdit(null, "DMMV90"));
+                Find<NumericEdit>(form, "numMVAB_Monat").ValueInt32 = 13;
+                Find<NumericEdit>(form, "numMVAB_Jahr").ValueInt32 = 2018;
+                Save(form);
+                Assert.Equal("Ungültiger Monat!", Errors(form));
+                form.Dispose();
+            });
+            Assert.Empty(Meldung.LoadAll());
+        }
+
+        [Fact]
+        public void StandardTariffLeavesOutTheSpecialPaymentTickedOffAgain()
+        {
+            TestDb.Create();
+
+            Run(() =>
+            {
+                MBGMStdVerr d = Open(new MBGMStdVerr(new DXMBBM { SART = "G1", Id = -1 }, false));
+                Find<RadioEditGroup>(d, "rbgTyp").SelectedValue = "00";
+                Find<NumericEdit>(d, "numBGAB").Value = 2000m;
+                Find<CheckBox>(d, "chkSZ").Checked = true;
+                Find<NumericEdit>(d, "numBGSZ").Value = 500m;
+                Find<CheckBox>(d, "chkSZ").Checked = false;
+                Find<Button>(d, "btnApply").PerformClick();
+                Assert.Equal(DialogResult.OK, d.DialogResult);
+            });
+
+            DXMBTB tb = DXMBTB.LoadByParentId(-1).Cast<DXMBTB>().Single();
+            Assert.Equal(new[] { "AB" }, tb.Verrechnungsbasen.Cast<DXMBVB>().Select(vb => vb.VBTY));
+        }
+
+        [Fact]
+        public void MindestangabenImportOpensWithoutInsuranceAndLeavesAMissingBirthDateEmpty()
+        {
+            TestDb.Create();
+            new Dienstgeber { Art = "DM", DGNA = "Neu GmbH" }.Save();
+
+            Run(() =>
+            {
+                MeldungImport d = Open(new MeldungImport(Meldung.ImportArt.MindestangabenAnmeldungStB));
+                Assert.False(d.IsDisposed, "the dialog opens");
+                Assert.False(Find<Button>(d, "btnOk").Enabled);
+                d.Dispose();
+            });
+
+            NeuerDienstgeber("11");
+            string file = Path.GetTempFileName();
+            File.WriteAllText(file, string.Join("\t", Vsnr, "", "Huber", "Anna", "1", DateTime.Today.ToString("dd.MM.yyyy"), "A", "1010", "Wien", "38,5") + "\r\n");
+            Run(() =>
+            {
+                MeldungImport d = Open(new MeldungImport(Meldung.ImportArt.MindestangabenAnmeldungStB));
+                Find<TextBox>(d, "txtFile").Text = file;
+                Find<Button>(d, "btnOk").PerformClick();
+                Assert.Equal(DialogResult.OK, d.DialogResult);
+            });
+            File.Delete(file);
+
+            DMMA ma = DMMA.Load(Meldung.LoadAll().Cast<Meldung>().Single().ReferenzId);
+            Assert.Equal(Vsnr, ma.VSNR);
+            Assert.Equal("", ma.GEBD);
+        }
+
+        [Fact]
+        public void PensionistenAenderungKeepsItsChangedFieldsWhenSavedAgain()
+        {
+            TestDb.Create();
+            Dienstgeber dg = new Dienstgeber { Art = "DB", DGNA = "Muster Amt" };
+            dg.Save();
+            DgVstr dv = new DgVstr(dg.DienstgeberId, "", "07", "123456789", "");
+            dv.Save();
+            DBPM pm = new DBPM { DienstgeberId = dv.DienstgeberId, DgVstrId = dv.DgVstrId, VSTR = "07", SART = "52", VSNR = Vsnr,
+                FANA = "Huber-Berger", VONA = "Anna", PAEC = new string('N', 6) + "J" + new string('N', 83) };   // 7: FANA
+            pm.Save();
+            Meldung m = new Meldung { Art = "DBPM52", ReferenzId = pm.Id, VSNR = Vsnr, DienstgeberId = dv.DienstgeberId, DgVstrId = dv.DgVstrId, VSTR = "07" };
+            m.Save();
+
+            Run(() =>
+            {
+                DBPMEdit form = Open(new DBPMEdit(Meldung.Load(m.MeldungId), m.Art));
+                Dialogs(When<DialogBase>(d =>
+                {
+                    d.Controls.OfType<TextBox>().Single().Text = "Namensänderung";
+                    ((Button)d.AcceptButton).PerformClick();
+                }));
+                ((ToolStripDropDownItem)Item(form, "tsForm", "tsbTemplates")).DropDownItems["tsmSaveTemplate"].PerformClick();
+                form.Dispose();
+            });
+
+            Meldung vorlage = Meldung.LoadAll().Cast<Meldung>().Single(v => v.MeldungId != m.MeldungId);
+            Assert.Equal(pm.PAEC, DBPM.Load(vorlage.ReferenzId).PAEC);
         }
     }
 }
