@@ -143,6 +143,33 @@ namespace Torvoza.Tests
             Assert.Empty(again.MakeDatentrager(projekt, vstr, forDtr, dtrFile, (action, data) => 0, 0, DateTime.Now));
         }
 
+        // Lohnzettel of two Dienstgeber for the same year: each Dienstgeber's I1 header counts its own reports.
+        [Fact]
+        public void DatentraegerCountsTheLohnzettelOfEachDienstgeberInItsHeader()
+        {
+            string folder = TestDb.Create();
+            foreach (int count in new[] { 2, 1 })
+            {
+                Dienstgeber dg = new Dienstgeber { Art = "DM", DGNA = "Firma " + count };
+                dg.Save();
+                DgVstr dv = new DgVstr { DienstgeberId = dg.DienstgeberId, VSTR = "11", DGNR = "1234567" };
+                dv.Save();
+                for (int i = 0; i < count; i++)
+                {
+                    DXLN ln = new DXLN { DienstgeberId = dg.DienstgeberId, DgVstrId = dv.DgVstrId, VSTR = "11", ArtLN = "1", JALZ = "2024", BELZ = "0101", ENLZ = "3112", AVSN = "4444040480" };
+                    ln.Save();
+                    NewReport("DM", "LFA1", ln.Id, dg, dv);
+                }
+            }
+
+            string dtrFile = Path.Combine(folder, "eldatrns.DM");
+            new Datentraeger().MakeDatentrager("DM", "11", false, dtrFile, (action, data) => 0, 0, DateTime.Now);
+
+            // JAHR, GESA (reports of the Dienstgeber) and ANZA (of the Dienstgeber in that year)
+            string[] headers = File.ReadAllLines(dtrFile, Encoding.GetEncoding(1252)).Where(l => l.StartsWith("I1")).Select(l => l.Substring(232, 18)).ToArray();
+            Assert.Equal(new[] { "202400000020000002", "202400000010000001" }, headers);
+        }
+
         // The shipped tariff data, loaded for each insurance carrier the code maps, answers what the mBGM and
         // Dienstgeber forms ask: Tarifgruppen valid in the month, Dienstgebergruppen, percentages of a
         // Tarifgruppe for a Verrechnungsbasis/-position (tariff set or Zu-/Abschlag) and the mandatory position.
@@ -212,6 +239,32 @@ namespace Torvoza.Tests
 
             Dienstnehmer dn = Dienstnehmer.LoadByDienstgeberId(dg.DienstgeberId).Cast<Dienstnehmer>().Single();
             Assert.Equal(new[] { "Lechner", "Maria", "" }, new[] { dn.FANA, dn.VONA, dn.FNA1 });
+        }
+
+        // A Save that throws because the database cannot be reached (its folder is away for a moment) leaves the
+        // record unsaved: the next Save, with the database back, writes it.
+        [Fact]
+        public void SaveAfterAFailedSaveWritesTheRecord()
+        {
+            string folder = TestDb.Create();
+            Dienstgeber dg = new Dienstgeber { Art = "DM", DGNA = "Muster GmbH" };
+            dg.Save();
+            Dienstnehmer dn = new Dienstnehmer { DienstgeberId = dg.DienstgeberId, FANA = "Lechner" };
+            dn.Save();
+            dg.DGNA = "Muster AG";
+            dn.FANA = "Huber";
+            DMAV av = new DMAV { DienstgeberId = dg.DienstgeberId, VSNR = "1237010180" };
+
+            Directory.Move(folder, folder + "_away");
+            Assert.ThrowsAny<Exception>(() => dg.Save());
+            Assert.ThrowsAny<Exception>(() => dn.Save());
+            Assert.ThrowsAny<Exception>(() => av.Save());
+            Directory.Move(folder + "_away", folder);
+
+            Assert.True(dg.Save() && dn.Save() && av.Save());
+            Assert.Equal("Muster AG", Dienstgeber.Load(dg.DienstgeberId).DGNA);
+            Assert.Equal("Huber", Dienstnehmer.Load(dn.DienstnehmerId).FANA);
+            Assert.Equal("1237010180", DMAV.Load(av.Id).VSNR);
         }
 
         internal static int NewAV(string projekt, Dienstgeber dg, DgVstr dv, string vsnr, string strasse)
