@@ -177,11 +177,11 @@ namespace Torvoza.Client.Erfassung.UI.DX
         private void LoadTB(int selectedId)
         {
             var tbs = DXMBTB.LoadByParentId(_parentBm.Id);
-            var tarde = _isDb ? DBCodes.TAGR : DMCodes.TAGR;
+            var tagrCodes = _isDb ? DBCodes.TAGR : DMCodes.TAGR;
             lvTG.Items.Clear();
             foreach (DXMBTB tb in tbs)
             {
-                var text = string.Format("{0}   |   {1}   |   {2}", tarde[tb.SART].LongDescription, tb.InfoText,tb.TAGR_Formatted);
+                var text = string.Format("{0}   |   {1}   |   {2}", tagrCodes[tb.SART].LongDescription, tb.InfoText,tb.TAGR_Formatted);
                 var item = lvTG.Items.Add(new ListViewItem(text));
 
                 item.Tag = tb;
