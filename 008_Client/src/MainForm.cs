@@ -266,11 +266,11 @@ namespace Torvoza.Client
             bool db = art.StartsWith("DB");
             switch (art.Substring(2, 2))
             {
-                case "VR": return db ? (Form)new DBVREdit(meldung, art) : new DMVREdit(meldung, art);
-                case "VM": return db ? (Form)new DBVMEdit(meldung, art) : new DMVMEdit(meldung, art);
-                case "AV": return db ? (Form)new DBAVEdit(meldung, art) : new DMAVEdit(meldung, art);
-                case "VS": return db ? (Form)new DBVSEdit(meldung, art) : new DMVSEdit(meldung, art);
-                case "BN": return db ? (Form)new DBBNEdit(meldung, art) : new DMBNEdit(meldung, art);
+                case "VR": return db ? new DBVREdit(meldung, art) : new DMVREdit(meldung, art);
+                case "VM": return db ? new DBVMEdit(meldung, art) : new DMVMEdit(meldung, art);
+                case "AV": return db ? new DBAVEdit(meldung, art) : new DMAVEdit(meldung, art);
+                case "VS": return db ? new DBVSEdit(meldung, art) : new DMVSEdit(meldung, art);
+                case "BN": return db ? new DBBNEdit(meldung, art) : new DMBNEdit(meldung, art);
                 case "BG": return new DXBGEdit(meldung, art);
                 case "MA": return new DMMAEdit(meldung, art);
                 case "MV": return new DMMVEdit(meldung, art);

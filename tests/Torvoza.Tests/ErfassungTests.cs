@@ -270,7 +270,7 @@ namespace Torvoza.Tests
         internal static int NewAV(string projekt, Dienstgeber dg, DgVstr dv, string vsnr, string strasse)
         {
             DXBase av = projekt == "DM"
-                ? (DXBase)new DMAV { VSNR = vsnr, WSTR = strasse, WORT = "Wien", PLZL = "1010", WKFZ = "A" }
+                ? new DMAV { VSNR = vsnr, WSTR = strasse, WORT = "Wien", PLZL = "1010", WKFZ = "A" }
                 : new DBAV { VSNR = vsnr, WSTR = strasse, WORT = "Wien", PLZL = "1010", WKFZ = "A" };
             av.DienstgeberId = dg.DienstgeberId;
             av.DgVstrId = dv.DgVstrId;
