@@ -130,9 +130,8 @@ namespace Torvoza.Client
             mnuStamm.DropDownItems.Add(mnuDienstgeber);
             foreach (string projekt in new[] { "DM", "DB" })
             {
-                string p = projekt;
-                mnuStamm.DropDownItems.Add("Dienstnehmer (" + p + ") ...", null, (s, e) => SelectDienstnehmer(p));
-                mnuStamm.DropDownItems.Add("Neuer Dienstnehmer (" + p + ") ...", null, (s, e) => { if (!OhneDienstgeber(p)) ShowForm(new DienstnehmerEdit(null, p)); });
+                mnuStamm.DropDownItems.Add("Dienstnehmer (" + projekt + ") ...", null, (s, e) => SelectDienstnehmer(projekt));
+                mnuStamm.DropDownItems.Add("Neuer Dienstnehmer (" + projekt + ") ...", null, (s, e) => { if (!OhneDienstgeber(projekt)) ShowForm(new DienstnehmerEdit(null, projekt)); });
             }
 
             var mnuImport = new ToolStripMenuItem("&Import");
@@ -337,8 +336,7 @@ namespace Torvoza.Client
             if (dgs.Count > 0) mnuDienstgeber.DropDownItems.Add(new ToolStripSeparator());
             foreach (Dienstgeber dg in dgs)
             {
-                Dienstgeber d = dg;
-                mnuDienstgeber.DropDownItems.Add(d.DGNA + " (" + d.Art + ")", null, (s, e) => ShowForm(new DienstgeberEdit(d, d.Art)));
+                mnuDienstgeber.DropDownItems.Add(dg.DGNA + " (" + dg.Art + ")", null, (s, e) => ShowForm(new DienstgeberEdit(dg, dg.Art)));
             }
         }
 
