@@ -43,7 +43,7 @@ namespace Torvoza.Client
                 RepairUnfallmeldung();
             }
 
-            return string.Compare("37", dbVersion);
+            return string.Compare(Common.CURRENT_DB_VERSION, dbVersion);
         }
 
         private static void RepairUnfallmeldung()
