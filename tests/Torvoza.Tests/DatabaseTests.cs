@@ -12,7 +12,7 @@ namespace Torvoza.Tests
 {
     public class DatabaseTests
     {
-        // gaps: the 20 tables of the base schema and the 24 the updater creates
+        // the 20 tables of the base schema and the 24 the updater creates
         private static readonly string[] Tables =
         {
             "Setting", "TransferFile", "Meldung", "Dienstgeber", "DgVstr", "Dienstnehmer", "DMMA", "DMEF", "DMVM", "DBVM",

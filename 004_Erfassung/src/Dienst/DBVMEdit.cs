@@ -346,7 +346,7 @@ namespace Torvoza.Client.Erfassung.UI.DB
 
         private void DBVMEdit_Load(object sender, System.EventArgs e)
         {
-            // GF-489: Initialisierung -> Dienstgeber hinzufügen
+            // Initialisierung -> Dienstgeber hinzufügen
             Initialize();
 
             if (_isAenderung)
@@ -523,7 +523,7 @@ namespace Torvoza.Client.Erfassung.UI.DB
 
         protected override void FillControls()
         {
-            // GF-489: Mehrer dienstgeber: Setzen nach Dienstgeber von Meldung
+            // Mehrer dienstgeber: Setzen nach Dienstgeber von Meldung
             SetDienstgeber(_vm.DienstgeberId, _vm.DgVstrId);
 
             SetWOBD(_vm.WOBD);
@@ -627,7 +627,7 @@ namespace Torvoza.Client.Erfassung.UI.DB
 
         protected override void FillObject()
         {
-            // GF-489: Mehrer Dienstgeber
+            // Mehrer Dienstgeber
             // Wenn Vstr gesetllt, wird DienstgeberId danach gesetzt
             // Bei Aenderung ist der Teil nie sichtbar, daher bleiben die in FillControls gesetzten Werte -> OK
             _vm.DienstgeberId = GetDienstgeberId();
@@ -775,7 +775,7 @@ namespace Torvoza.Client.Erfassung.UI.DB
                     states++;
                 }
             }
-            else  // GF-733: MFB 
+            else  // MFB 
             {
                 // Check ob Datum mit monat/jahr gültig ist
                 string monthYear = string.Format("{0:D2}.{1:D2}.{2:D4}", 1, numADAT_MFB_Monat.ValueInt32, numADAT_MFB_Jahr.ValueInt32);
