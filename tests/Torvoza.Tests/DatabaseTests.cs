@@ -107,20 +107,6 @@ namespace Torvoza.Tests
             Assert.Equal("Mustermann Max", Meldung.Load(first.MeldungId).Bezeichnung.Trim());
         }
 
-        [Fact]
-        public void MeldungSavedAgainAfterTheDatabaseWasAwayIsStored()
-        {
-            string folder = TestDb.Create();
-            Meldung m = new Meldung { Art = "DMLFL1", Bezeichnung = "Mustermann Max", VSNR = "1234010180", VSTR = "11" };
-
-            Directory.Move(folder, folder + "_away");
-            Assert.ThrowsAny<Exception>(() => m.Save());
-            Directory.Move(folder + "_away", folder);
-
-            Assert.True(m.Save());
-            Assert.Equal("Mustermann Max", Meldung.Load(m.MeldungId).Bezeichnung.Trim());
-        }
-
         private static Meldung NewMeldung(string bezeichnung, string vsnr)
         {
             Meldung m = new Meldung();

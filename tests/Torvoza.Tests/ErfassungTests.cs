@@ -254,17 +254,20 @@ namespace Torvoza.Tests
             dg.DGNA = "Muster AG";
             dn.FANA = "Huber";
             DMAV av = new DMAV { DienstgeberId = dg.DienstgeberId, VSNR = "1237010180" };
+            Meldung m = new Meldung { Art = "DMAV", Bezeichnung = "Huber" };
 
             Directory.Move(folder, folder + "_away");
             Assert.ThrowsAny<Exception>(() => dg.Save());
             Assert.ThrowsAny<Exception>(() => dn.Save());
             Assert.ThrowsAny<Exception>(() => av.Save());
+            Assert.ThrowsAny<Exception>(() => m.Save());
             Directory.Move(folder + "_away", folder);
 
-            Assert.True(dg.Save() && dn.Save() && av.Save());
+            Assert.True(dg.Save() && dn.Save() && av.Save() && m.Save());
             Assert.Equal("Muster AG", Dienstgeber.Load(dg.DienstgeberId).DGNA);
             Assert.Equal("Huber", Dienstnehmer.Load(dn.DienstnehmerId).FANA);
             Assert.Equal("1237010180", DMAV.Load(av.Id).VSNR);
+            Assert.Equal("Huber", Meldung.Load(m.MeldungId).Bezeichnung.Trim());
         }
 
         internal static int NewAV(string projekt, Dienstgeber dg, DgVstr dv, string vsnr, string strasse)
