@@ -53,7 +53,7 @@ namespace Torvoza.Tests
             Assert.True(File.Exists(Path.Combine(dbPath, "Torvoza.vdb3")));
             Common.DatabasePath = dbPath;
             Common.LoadConfig();
-            Assert.Equal(Common.CURRENT_DB_VERSION, Common.Config.GetString("Shared", "DbVersion", ""));
+            Assert.Equal("37", Common.Config.GetString("Shared", "DbVersion", ""));
         }
 
         private static void NeueDienstgeber()
