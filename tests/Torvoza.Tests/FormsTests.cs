@@ -20,11 +20,11 @@ namespace Torvoza.Tests
         private const string GueltigeVsnr = "1237010180";   // Prüfziffer 7
         private const string FalscheVsnr = "1238010180";
 
-        private static DgVstr NeuerDienstgeber()
+        private static DgVstr NeuerDienstgeber(string vstr = "05")
         {
             Dienstgeber dg = new Dienstgeber { Art = "DM", DGNA = "Muster GmbH" };
             dg.Save();
-            DgVstr dv = new DgVstr(dg.DienstgeberId, "", "05", "123456789", "");
+            DgVstr dv = new DgVstr(dg.DienstgeberId, "", vstr, "123456789", "");
             dv.Save();
             return dv;
         }
@@ -177,9 +177,7 @@ namespace Torvoza.Tests
         public void AbmeldungChangedFromReason12To00KeepsNoUmmeldedaten()
         {
             TestDb.Create();
-            Dienstgeber dg = new Dienstgeber { Art = "DM", DGNA = "Muster GmbH" };
-            dg.Save();
-            new DgVstr(dg.DienstgeberId, "", "11", "123456789", "").Save();
+            NeuerDienstgeber("11");
 
             Ui.Run(() =>
             {
@@ -212,13 +210,10 @@ namespace Torvoza.Tests
         public void SentMbgmOffersNoAssistant()
         {
             TestDb.Create();
-            Dienstgeber dg = new Dienstgeber { Art = "DM", DGNA = "Muster GmbH" };
-            dg.Save();
-            DgVstr dv = new DgVstr(dg.DienstgeberId, "", "11", "123456789", "");
-            dv.Save();
-            DXMB mb = new DXMB { DienstgeberId = dg.DienstgeberId, DgVstrId = dv.DgVstrId, VSTR = "11", SART = "PS", BZRM = "022025", MPKE = "" };
+            DgVstr dv = NeuerDienstgeber("11");
+            DXMB mb = new DXMB { DienstgeberId = dv.DienstgeberId, DgVstrId = dv.DgVstrId, VSTR = "11", SART = "PS", BZRM = "022025", MPKE = "" };
             mb.Save();
-            Meldung m = new Meldung { Art = "DMMBPS", ReferenzId = mb.Id, DienstgeberId = dg.DienstgeberId, DgVstrId = dv.DgVstrId, VSTR = "11", Status = Meldung.MeldungStatus.Gesendet };
+            Meldung m = new Meldung { Art = "DMMBPS", ReferenzId = mb.Id, DienstgeberId = dv.DienstgeberId, DgVstrId = dv.DgVstrId, VSTR = "11", Status = Meldung.MeldungStatus.Gesendet };
             m.Save();
 
             Ui.Run(() =>
