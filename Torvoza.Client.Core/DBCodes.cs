@@ -189,7 +189,7 @@ namespace Torvoza.Client.Core
             KVTR.Add("1A", "KFA der Bediensteten der Gemeinde Wien", "KFA Wien");
             KVTR.Add("2A", "KFA der pragmatisierten Bediensteten der Stadt Baden", "KF Baden");
             KVTR.Add("7A", "KFA der MagistratsbeamtInnen der Stadt Salzburg", "KFA Salzburg");
-            KVTR.Add("7A", "KFA der pragmatisierten Bediensteten der Stadt Hallein", "KFA Hallein");
+            KVTR.Add("7B", "KFA der pragmatisierten Bediensteten der Stadt Hallein", "KFA Hallein");
             KVTR.Add("00", "Sonstiger / kein Versicherungträger / unbekannt", "sonstiger");
 
             ZUGE = new CodeCollection();

@@ -18,7 +18,7 @@ namespace Torvoza.Tests
     /// <summary>
     /// The screens DMESEdit, DXL1Edit, DXA1Edit, DXMBEdit (with DXMBBMEdit and TasyWizzard) and DienstnehmerEdit
     /// (with TarifViewControl): each opens on a new report, takes input, saves it and opens again on what it saved.
-    /// Further screens (DMUAEdit, DMMVEdit, MBGMStdVerr, MeldungImport, DBPMEdit): what they refuse and what they store.
+    /// Further screens (DMUAEdit, DMMVEdit, MBGMStdVerr, MeldungImport, DBPMEdit, DBUBEdit): what they refuse and what they store.
     /// </summary>
     public class ScreensTests
     {
@@ -550,6 +550,32 @@ namespace Torvoza.Tests
             DMUA ua = DMUA.Load(Meldung.LoadAll().Cast<Meldung>().Single().ReferenzId);
             Assert.True(ua.BLAG);
             Assert.Equal(new DateTime(2124, 5, 1), ua.UDAT);
+        }
+
+        [Fact]
+        public void UnfallmeldungBvaebKeepsTheChosenKrankenfuersorge()
+        {
+            TestDb.Create();
+            Dienstgeber dg = new Dienstgeber { Art = "DB", DGNA = "Muster Amt" };
+            dg.Save();
+            new DgVstr(dg.DienstgeberId, "", "07", "123456789", "").Save();
+
+            Run(() =>
+            {
+                DBUBEdit form = Open(new DBUBEdit(null, "DBUBU4"));
+                ComboBox kvtr = Find<ComboBox>(form, "cboKVTR");
+                kvtr.SelectedItem = kvtr.Items.Cast<Code>().Single(c => c.ShortDescription == "KFA Hallein");
+                Dialogs(When<DialogBase>(d =>
+                {
+                    d.Controls.OfType<TextBox>().Single().Text = "Hallein";
+                    ((Button)d.AcceptButton).PerformClick();
+                }));
+                ((ToolStripDropDownItem)Item(form, "tsForm", "tsbTemplates")).DropDownItems["tsmSaveTemplate"].PerformClick();
+                form.Dispose();
+            });
+
+            DBUB ub = DBUB.Load(Meldung.LoadAll().Cast<Meldung>().Single().ReferenzId);
+            Assert.Equal("KFA Hallein", DBCodes.KVTR[ub.KVTR].ShortDescription);
         }
 
         [Fact]
