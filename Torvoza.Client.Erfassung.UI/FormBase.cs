@@ -447,7 +447,7 @@ namespace Torvoza.Client.Erfassung.UI
 				cboDienstgeber.SelectedIndex = 0;
 		}
 
-		/// <summary>Wählt den Dienstgeber und seinen Versicherungsträger (bei DB die Stelle in der Liste, ab 1)</summary>
+		/// <summary>Wählt den Dienstgeber und seinen Versicherungsträger (bei DB die Nummer seines Codes)</summary>
 		protected void SetDienstgeber(int dienstgeberId, int dgVstrId)
 		{
 			for (int i = 0; i < cboDienstgeber.Items.Count; i++)
@@ -530,11 +530,11 @@ namespace Torvoza.Client.Erfassung.UI
 
 		/// <summary>
 		/// Id des Versicherungsträgers an Stelle i; die Versicherungsträger eines DB-Dienstgebers
-		/// sind nicht gespeichert (Id 0) und werden mit ihrer Stelle in der Liste (ab 1) bezeichnet.
+		/// sind nicht gespeichert (Id 0) und werden mit der Nummer ihres Codes bezeichnet (wie im Dienstnehmerimport).
 		/// </summary>
 		private int VstrId(Dienstgeber dg, int i)
 		{
-			return dg.Art == "DB" ? i + 1 : ((DgVstr)cboVersTr.Items[i]).DgVstrId;
+			return dg.Art == "DB" ? Int32.Parse(((DgVstr)cboVersTr.Items[i]).VSTR) : ((DgVstr)cboVersTr.Items[i]).DgVstrId;
 		}
 
 		private void cboDienstgeber_SelectedIndexChanged(object sender, EventArgs e)

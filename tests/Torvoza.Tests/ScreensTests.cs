@@ -553,6 +553,33 @@ namespace Torvoza.Tests
         }
 
         [Fact]
+        public void BvaebEmployeeIsExportedWithTheLandesstelleOfItsForm()
+        {
+            string folder = TestDb.Create();
+            new Dienstgeber { Art = "DB", DGNA = "Muster Amt" }.Save();
+            string file = Path.Combine(folder, "dienstnehmer.txt");
+
+            Run(() =>
+            {
+                DienstnehmerEdit form = Open(new DienstnehmerEdit(null, "DB"));
+                ComboBox versTr = Find<ComboBox>(form, "cboVersTr");
+                versTr.SelectedItem = versTr.Items.Cast<DgVstr>().Single(v => v.VSTR == "71");
+                Find<TextBox>(form, "txtFANA").Text = "Huber";
+                Find<TextBox>(form, "txtVONA").Text = "Anna";
+                Find<TextBox>(form, "txtVSNR").Text = Vsnr;
+                Save(form);
+                AssertClosed(form);
+
+                DnImExDialog dialog = Open(new DnImExDialog("DB"));
+                Find<RadioEdit>(dialog, "rbExport").Checked = true;
+                Find<TextBox>(dialog, "txtFile").Text = file;
+                Ui.Dialogs(Find<ImageButton>(dialog, "btnOk").PerformClick, f => f.Close());
+            });
+
+            Assert.StartsWith("71" + new string(' ', 12) + Vsnr, File.ReadAllText(file));
+        }
+
+        [Fact]
         public void UnfallmeldungBvaebKeepsTheChosenKrankenfuersorge()
         {
             TestDb.Create();
