@@ -283,7 +283,7 @@ namespace Torvoza.Client.Erfassung.UI
 						isOk = false;
 						break;
 					}
-					if ( CheckUtil.Choice( gesl, "1|2|3|4|5|6" ) == 0 )
+					if ( CheckUtil.Choice( gesl, "1|2|3|4|5|6|7" ) == 0 )
 					{
 						fieldPos = 656;
 						errmsg = "Ungültiges Geschlecht";
@@ -355,12 +355,12 @@ namespace Torvoza.Client.Erfassung.UI
 		// "01011900" --> DateTime( 1900, 1, 1 )
 		private DateTime GetDate( string dateText )
 		{
-			int day = Int32.Parse( "0" + dateText.Substring( 0, 2 ) );
-			int month = Int32.Parse( "0" + dateText.Substring( 2, 2 ) );
-			int year = Int32.Parse( "0" + dateText.Substring( 4, 4 ) );
-
 			try
 			{
+				int day = Int32.Parse( "0" + dateText.Substring( 0, 2 ) );
+				int month = Int32.Parse( "0" + dateText.Substring( 2, 2 ) );
+				int year = Int32.Parse( "0" + dateText.Substring( 4, 4 ) );
+
 				return new DateTime( year, month, day );
 			}
 			catch

@@ -213,7 +213,8 @@ namespace Torvoza.Tests
         }
 
         // DnImExDialog exports a saved employee to its fixed-length file and imports that file again (anew, as
-        // the dialog's default): the names come back without the padding of their fields, a blank field empty.
+        // the dialog's default): the names come back without the padding of their fields, a blank field empty,
+        // the sex "keine Angabe" (7) as it was, and an entry date typed with dots, which is no date of the file, empty.
         [Fact]
         public void EmployeeImportReadsTheExportedFileWithoutThePadding()
         {
@@ -222,10 +223,13 @@ namespace Torvoza.Tests
             dg.Save();
             DgVstr dv = new DgVstr { DienstgeberId = dg.DienstgeberId, VSTR = "11", DGNR = "1234567" };
             dv.Save();
-            new Dienstnehmer { DienstgeberId = dg.DienstgeberId, DgVstrId = dv.DgVstrId, VSNR = "1237010180", FANA = "Lechner", VONA = "Maria", GESL = "2" }.Save();
+            new Dienstnehmer { DienstgeberId = dg.DienstgeberId, DgVstrId = dv.DgVstrId, VSNR = "1237010180", FANA = "Lechner", VONA = "Maria", GESL = "7" }.Save();
             string file = Path.Combine(folder, "dienstnehmer.txt");
 
             foreach (string button in new[] { "rbExport", "rbImport" })
+            {
+                if (button == "rbImport")
+                    File.WriteAllText(file, File.ReadAllText(file).Remove(617, 8).Insert(617, "01.03.20"));
                 Ui.Run(() =>
                 {
                     DnImExDialog dialog = new DnImExDialog("DM");
@@ -236,9 +240,12 @@ namespace Torvoza.Tests
                     Ui.Dialogs(Ui.Find<ImageButton>(dialog, "btnOk").PerformClick, f => f.Close());
                     Assert.True(dialog.IsDisposed);
                 });
+            }
 
             Dienstnehmer dn = Dienstnehmer.LoadByDienstgeberId(dg.DienstgeberId).Cast<Dienstnehmer>().Single();
             Assert.Equal(new[] { "Lechner", "Maria", "" }, new[] { dn.FANA, dn.VONA, dn.FNA1 });
+            Assert.Equal("7", dn.GESL);
+            Assert.Equal(Common.NullDate, dn.ADAT);
         }
 
         // A Save that throws because the database cannot be reached (its folder is away for a moment) leaves the
