@@ -125,6 +125,16 @@ namespace Torvoza.Tests
             Item(form, "tsForm", "tsbSave").PerformClick();
         }
 
+        private static void SaveAsTemplate(Form form, string name)
+        {
+            Dialogs(When<DialogBase>(d =>
+            {
+                d.Controls.OfType<TextBox>().Single().Text = name;
+                ((Button)d.AcceptButton).PerformClick();
+            }));
+            ((ToolStripDropDownItem)Item(form, "tsForm", "tsbTemplates")).DropDownItems["tsmSaveTemplate"].PerformClick();
+        }
+
         [Fact]
         public void EntsendungE1IsSavedAndOpensAgainWithItsValues()
         {
@@ -538,12 +548,7 @@ namespace Torvoza.Tests
                 Assert.DoesNotContain("Unfalldatum", Errors(form));
 
                 Find<RadioEditGroup>(form, "rbgBLAG").SelectedValue = "J";
-                Dialogs(When<DialogBase>(d =>
-                {
-                    d.Controls.OfType<TextBox>().Single().Text = "Landwirtschaft";
-                    ((Button)d.AcceptButton).PerformClick();
-                }));
-                ((ToolStripDropDownItem)Item(form, "tsForm", "tsbTemplates")).DropDownItems["tsmSaveTemplate"].PerformClick();
+                SaveAsTemplate(form, "Landwirtschaft");
                 form.Dispose();
             });
 
@@ -592,12 +597,7 @@ namespace Torvoza.Tests
                 DBUBEdit form = Open(new DBUBEdit(null, "DBUBU4"));
                 ComboBox kvtr = Find<ComboBox>(form, "cboKVTR");
                 kvtr.SelectedItem = kvtr.Items.Cast<Code>().Single(c => c.ShortDescription == "KFA Hallein");
-                Dialogs(When<DialogBase>(d =>
-                {
-                    d.Controls.OfType<TextBox>().Single().Text = "Hallein";
-                    ((Button)d.AcceptButton).PerformClick();
-                }));
-                ((ToolStripDropDownItem)Item(form, "tsForm", "tsbTemplates")).DropDownItems["tsmSaveTemplate"].PerformClick();
+                SaveAsTemplate(form, "Hallein");
                 form.Dispose();
             });
 
@@ -692,12 +692,7 @@ namespace Torvoza.Tests
             Run(() =>
             {
                 DBPMEdit form = Open(new DBPMEdit(Meldung.Load(m.MeldungId), m.Art));
-                Dialogs(When<DialogBase>(d =>
-                {
-                    d.Controls.OfType<TextBox>().Single().Text = "Namensänderung";
-                    ((Button)d.AcceptButton).PerformClick();
-                }));
-                ((ToolStripDropDownItem)Item(form, "tsForm", "tsbTemplates")).DropDownItems["tsmSaveTemplate"].PerformClick();
+                SaveAsTemplate(form, "Namensänderung");
                 form.Dispose();
             });
 
