@@ -588,9 +588,7 @@ namespace Torvoza.Tests
         public void UnfallmeldungBvaebKeepsTheChosenKrankenfuersorge()
         {
             TestDb.Create();
-            Dienstgeber dg = new Dienstgeber { Art = "DB", DGNA = "Muster Amt" };
-            dg.Save();
-            new DgVstr(dg.DienstgeberId, "", "07", "123456789", "").Save();
+            new Dienstgeber { Art = "DB", DGNA = "Muster Amt" }.Save();
 
             Run(() =>
             {
